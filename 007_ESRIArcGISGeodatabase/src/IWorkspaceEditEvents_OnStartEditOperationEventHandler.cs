@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+
+namespace ESRI.ArcGIS.Geodatabase
+{
+	/// <summary>
+	/// Managed-only handler with no arguments for the start of an edit operation.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void IWorkspaceEditEvents_OnStartEditOperationEventHandler();
+}

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+
+namespace ESRI.ArcGIS.Geodatabase
+{
+	/// <summary>
+	/// Same signature as the handler without the _2 suffix. It is not visible to COM.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void IWorkspaceEvents_OnDeleteDatasetEventHandler_2([In][MarshalAs(UnmanagedType.Interface)] IDataset Dataset);
+}
