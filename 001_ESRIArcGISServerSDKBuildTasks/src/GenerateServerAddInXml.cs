@@ -74,6 +74,12 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
     [Required]
     public string ServerProvider { get; set; }
 
+    /// <summary>
+    /// The project's target framework version ("v4.8", "v10.0"), written as the add-in language
+    /// ("CLR4.8", "CLR10.0") that ValidateServerAddInXMLTask expects; when not given, "CLR" stays.
+    /// </summary>
+    public string TargetFrameworkVersion { get; set; }
+
     [Serializable]
     private struct AddInGeneratorLogEntry
     {
@@ -293,7 +299,8 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
           TargetFolder = TargetFolder,
           AssemblyPath = absAssemblyPath,
           ContentFiles = ContentFiles,
-          ServerProvider = ServerProvider
+          ServerProvider = ServerProvider,
+          TargetFrameworkVersion = TargetFrameworkVersion
         } );
 
         // Success holds only when no entry was logged at error level; exceptions in the generator
@@ -356,6 +363,8 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
         bool bFoundSOE = false, bFoundSOI = false;
 
         cfg.AddIn.Library = Path.GetFileName( p.AssemblyPath );
+        if( !string.IsNullOrEmpty( p.TargetFrameworkVersion ) )
+          cfg.AddIn.Language = Utilities.ToAddInCLRLanguage( p.TargetFrameworkVersion );
 
         cfg.AddIn.CoClasses = soeAssembly.CoClasses;
         foreach( var cc in cfg.AddIn.CoClasses )
@@ -412,13 +421,12 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
               Library = cfg.AddIn.Library,
               SOEName = ssoe.ClassName
             };
-            ext.Properties.ParseNameValue( GetNamedProperty( ssoe.SOEAttrribute, "Properties" ) );
+            ext.Properties.ParseNameValue( GetNamedProperty( ssoe.SOEAttrribute, "Properties" ) ?? string.Empty );
             ext.Info.DefaultCapabilities = GetNamedProperty( ssoe.SOEAttrribute, "DefaultCapabilities" );
             ext.Info.AllCapabilities = GetNamedProperty( ssoe.SOEAttrribute, "AllCapabilities" );
-            // SupportsREST and SupportsSOAP must be set on the attribute; bool.Parse throws on
-            // null, which fails the build.
-            ext.Info.SupportsREST = bool.Parse( GetNamedProperty( ssoe.SOEAttrribute, "SupportsREST" ) );
-            ext.Info.SupportsSOAP = bool.Parse( GetNamedProperty( ssoe.SOEAttrribute, "SupportsSOAP" ) );
+            // SupportsREST and SupportsSOAP left unset on the attribute are false, as in C#.
+            ext.Info.SupportsREST = bool.Parse( GetNamedProperty( ssoe.SOEAttrribute, "SupportsREST" ) ?? "false" );
+            ext.Info.SupportsSOAP = bool.Parse( GetNamedProperty( ssoe.SOEAttrribute, "SupportsSOAP" ) ?? "false" );
             var ns = GetNamedProperty( ssoe.SOEAttrribute, "SupportsSharedInstances" );
             if( string.IsNullOrEmpty( ns ) )
             {
@@ -451,7 +459,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
             if( ext.Info.SupportsSOAP )
             {
               // find the wcf and wsdl files
-              if( p.ContentFiles == null )
+              if( p.ContentFiles == null || !p.ContentFiles.Any( f => f.ItemSpec.EndsWith( ".wsdl", StringComparison.CurrentCultureIgnoreCase ) ) )
               {
                 throw new Exception( Properties.Resources.SoapSOEMissingWSDL );
               }
@@ -484,7 +492,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
               Library = cfg.AddIn.Library,
               SOEName = ssoe.ClassName
             };
-            ext.Properties.ParseNameValue( GetNamedProperty( ssoe.SOEAttrribute, "Properties" ) );
+            ext.Properties.ParseNameValue( GetNamedProperty( ssoe.SOEAttrribute, "Properties" ) ?? string.Empty );
             ext.Info.SupportsInterceptor = true;
             var ns = GetNamedProperty( ssoe.SOEAttrribute, "SupportsSharedInstances" );
             if( string.IsNullOrEmpty( ns ) )
@@ -557,6 +565,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
       public string AssemblyPath { get; set; }
       public ITaskItem[] ContentFiles { get; set; }
       public string ServerProvider { get; set; }
+      public string TargetFrameworkVersion { get; set; }
     }
 
     [Serializable]

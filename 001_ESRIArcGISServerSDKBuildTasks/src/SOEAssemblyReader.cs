@@ -282,8 +282,10 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
             {
               var interfaceImpl = mr.GetInterfaceImplementation(interfaceHandle);
               var entityHandle = interfaceImpl.Interface;
-              // This assumes each interface is a TypeReference. An interface defined in this
-              // assembly, or a generic instance, makes the cast throw.
+              // Only TypeReferences can be IXMLSerialize; an interface defined in this assembly or
+              // a generic instance is skipped.
+              if (entityHandle.Kind != HandleKind.TypeReference)
+                continue;
               var tempTypeReference = mr.GetTypeReference((TypeReferenceHandle)entityHandle);
               var interfaceName = mr.GetString(tempTypeReference.Name);
               var assemblyNS = mr.GetString(tempTypeReference.Namespace);

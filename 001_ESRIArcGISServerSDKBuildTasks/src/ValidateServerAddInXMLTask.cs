@@ -49,9 +49,8 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
             // case-insensitively, is checked. The break ends the search there.
             foreach (var contentItem in ContentFiles)
             {
-                // Identity is the item's include text, so an item listed with a folder prefix does
-                // not match these names.
-                var name = contentItem.GetMetadata("Identity");
+                // Matched by file name, so a Config.xml generated in an output folder is found too.
+                var name = Path.GetFileName(contentItem.ItemSpec);
                 if (string.Compare(name, "Config.esriaddinx", true) == 0 ||
                     string.Compare(name, "Config.xml", true) == 0)
                 {

@@ -11,7 +11,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks.Serialization
     /// namespace, or Deserialize throws.
     /// </summary>
     [Serializable()]
-    [XmlRoot(ElementName = "ESRI.Configuration", Namespace = "http://schemas.esri.com/Desktop/AddIns")]
+    [XmlRoot(ElementName = "ESRI.Configuration", Namespace = "http://schemas.esri.com/Server/AddIns")]
     public class ServerAddInConfig
     {
         [XmlElement(ElementName = "Date", DataType = "dateTime")]
