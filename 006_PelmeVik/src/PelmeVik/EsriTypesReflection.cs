@@ -189,7 +189,7 @@ namespace PelmeVik {
             "EAESCgoGYmV6aWVyEAISDwoLZWxsaXB0aWNBcmMQAyJwChBDb252ZXJzaW9u",
             "U3RhdHVzEiEKHUNPTlZFUlNJT05fU1RBVFVTX1VOU1BFQ0lGSUVEEAASDQoJ",
             "U1VCTUlUVEVEEAESDwoLSU5fUFJPR1JFU1MQAhINCglDT01QTEVURUQQAxIK",
-            "CgZGQUlMRUQQBEJCChhjb20uZXNyaS5hcmNnaXMucHJvdG9idWZIA1ohZXNy",
+            "CgZGQUlMRUQQBEI5Chhjb20uZXNyaS5hcmNnaXMucHJvdG9idWZIA1oYZXNy",
             "aS5jb20vYXJjZ2lzL3Byb3RvYnVm+AEBYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::PelmeVik.EsriExtendedTypes.EsriExtendedTypesReflection.Descriptor, },
