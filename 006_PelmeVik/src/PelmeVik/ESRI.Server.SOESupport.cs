@@ -84,7 +84,7 @@ namespace PelmeVik
               // Creates the target only when needed, so the merge copies into this object rather
               // than aliasing the other's Geometry.
               if (geometry_ == null) {
-                Geometry = new global::EsriTypes.Types.Geometry();
+                Geometry = new global::PelmeVik.EsriTypes.Types.Geometry();
               }
               Geometry.MergeFrom(other.Geometry);
             }
@@ -121,7 +121,7 @@ namespace PelmeVik
                   // A second occurrence of field 1 merges into the existing Geometry rather than
                   // replacing it, as the wire format requires for embedded messages.
                   if (geometry_ == null) {
-                    Geometry = new global::EsriTypes.Types.Geometry();
+                    Geometry = new global::PelmeVik.EsriTypes.Types.Geometry();
                   }
                   input.ReadMessage(Geometry);
                   break;
@@ -223,16 +223,16 @@ namespace PelmeVik
           /// Tag 26 marks each element as field 3, length-delimited. It must agree with case 26 in
           /// InternalMergeFrom.
           /// </summary>
-          private static readonly pb::FieldCodec<global::EsriTypes.Types.Value> _repeated_values_codec
-              = pb::FieldCodec.ForMessage(26, global::EsriTypes.Types.Value.Parser);
-          private readonly pbc::RepeatedField<global::EsriTypes.Types.Value> values_ = new pbc::RepeatedField<global::EsriTypes.Types.Value>();
+          private static readonly pb::FieldCodec<global::PelmeVik.EsriTypes.Types.Value> _repeated_values_codec
+              = pb::FieldCodec.ForMessage(26, global::PelmeVik.EsriTypes.Types.Value.Parser);
+          private readonly pbc::RepeatedField<global::PelmeVik.EsriTypes.Types.Value> values_ = new pbc::RepeatedField<global::PelmeVik.EsriTypes.Types.Value>();
           /// <summary>
           /// Multiple values in typed objects
           /// the queryValue Format In SQl
           /// </summary>
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-          public pbc::RepeatedField<global::EsriTypes.Types.Value> Values {
+          public pbc::RepeatedField<global::PelmeVik.EsriTypes.Types.Value> Values {
             get { return values_; }
           }
 

@@ -309,7 +309,7 @@ namespace PelmeVik {
             if (AssetHash.Length != 0) hash ^= AssetHash.GetHashCode();
             if (AssetType.Length != 0) hash ^= AssetType.GetHashCode();
             if (Flags != 0) hash ^= Flags.GetHashCode();
-            if (ConversionStatus != global::PelmeVik.EsriTypes.Types.ConversionStatus.Pending) hash ^= ConversionStatus.GetHashCode();
+            if (ConversionStatus != global::PelmeVik.EsriTypes.Types.ConversionStatus.Unspecified) hash ^= ConversionStatus.GetHashCode();
             if (Size != 0) hash ^= Size.GetHashCode();
             if (Complexity != 0) hash ^= Complexity.GetHashCode();
             if (SourceHash.Length != 0) hash ^= SourceHash.GetHashCode();
@@ -365,10 +365,10 @@ namespace PelmeVik {
               output.WriteRawTag(48);
               output.WriteUInt32(Flags);
             }
-            // Pending is the zero value of ConversionStatus, so a Pending record writes no field 7
-            // and reads back as Pending by default. Tag 56 is field 7 with wire type 0 (7 << 3 |
+            // Unspecified is the zero value of ConversionStatus, so such a record writes no field 7
+            // and reads back as Unspecified by default. Tag 56 is field 7 with wire type 0 (7 << 3 |
             // 0).
-            if (ConversionStatus != global::PelmeVik.EsriTypes.Types.ConversionStatus.Pending) {
+            if (ConversionStatus != global::PelmeVik.EsriTypes.Types.ConversionStatus.Unspecified) {
               output.WriteRawTag(56);
               output.WriteEnum((int) ConversionStatus);
             }
@@ -423,10 +423,10 @@ namespace PelmeVik {
             if (other.CronExpression.Length != 0) {
               CronExpression = other.CronExpression;
             }
-            // Seconds is the zero value, so a merge cannot reset a frequency back to Seconds. The
+            // Notset is the zero value, so a merge cannot reset a frequency back to Notset. The
             // same holds for an empty cron text, a Count of 0 and an Interval of 0, which all
             // count as unset.
-            if (other.Frequency != global::PelmeVik.EsriTypes.Types.Frequency.Seconds) {
+            if (other.Frequency != global::PelmeVik.EsriTypes.Types.Frequency.Notset) {
               Frequency = other.Frequency;
             }
             if (other.Count != 0) {

@@ -27,13 +27,13 @@ public sealed partial class FeatureCollectionPBuffer : pb::IMessage<FeatureColle
               if (other.Name.Length != 0) {
                 Name = other.Name;
               }
-              if (other.FieldType != global::PelmeVik.FeatureCollectionPBuffer.Types.FieldType.Unknown) {
+              if (other.FieldType != global::PelmeVik.FeatureCollectionPBuffer.Types.FieldType.EsriFieldTypeSmallInteger) {
                 FieldType = other.FieldType;
               }
               if (other.Alias.Length != 0) {
                 Alias = other.Alias;
               }
-              if (other.SqlType != global::PelmeVik.FeatureCollectionPBuffer.Types.SQLType.Unknown) {
+              if (other.SqlType != global::PelmeVik.FeatureCollectionPBuffer.Types.SQLType.BigInt) {
                 SqlType = other.SqlType;
               }
               if (other.Domain.Length != 0) {
@@ -171,7 +171,7 @@ public sealed partial class FeatureCollectionPBuffer : pb::IMessage<FeatureColle
 
             /// <summary>Field number for the "geometryType" field.</summary>
             public const int GeometryTypeFieldNumber = 2;
-            private global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType geometryType_ = global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType.Unknown;
+            private global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType geometryType_ = global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType.EsriGeometryTypePoint;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -213,7 +213,7 @@ public sealed partial class FeatureCollectionPBuffer : pb::IMessage<FeatureColle
               // Only fields that are present or non-default are mixed in, which keeps the hash
               // consistent with Equals.
               if (field_ != null) hash ^= Field.GetHashCode();
-              if (GeometryType != global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType.Unknown) hash ^= GeometryType.GetHashCode();
+              if (GeometryType != global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType.EsriGeometryTypePoint) hash ^= GeometryType.GetHashCode();
               if (_unknownFields != null) {
                 hash ^= _unknownFields.GetHashCode();
               }
@@ -237,13 +237,13 @@ public sealed partial class FeatureCollectionPBuffer : pb::IMessage<FeatureColle
             [global::System.Runtime.CompilerServices.CompilerGenerated]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-              // Field is written only when present, and GeometryType only when it is not Unknown.
-              // Unknown is the zero value, so a message left at Unknown reads back as Unknown.
+              // Field is written only when present, and GeometryType only when it is not
+              // EsriGeometryTypePoint, the zero value, so a message left at it reads back as it.
               if (field_ != null) {
                 output.WriteRawTag(10);
                 output.WriteMessage(Field);
               }
-              if (GeometryType != global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType.Unknown) {
+              if (GeometryType != global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType.EsriGeometryTypePoint) {
                 output.WriteRawTag(16);
                 output.WriteEnum((int) GeometryType);
               }
@@ -262,7 +262,7 @@ public sealed partial class FeatureCollectionPBuffer : pb::IMessage<FeatureColle
                 // prefix as well as the nested Field body.
                 size += 1 + pb::CodedOutputStream.ComputeMessageSize(Field);
               }
-              if (GeometryType != global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType.Unknown) {
+              if (GeometryType != global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType.EsriGeometryTypePoint) {
                 // The 1 is the tag byte. The enum is encoded as a varint, so its size depends on
                 // its numeric value and is 10 bytes for negative values.
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GeometryType);
@@ -286,7 +286,7 @@ public sealed partial class FeatureCollectionPBuffer : pb::IMessage<FeatureColle
                 }
                 Field.MergeFrom(other.Field);
               }
-              if (other.GeometryType != global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType.Unknown) {
+              if (other.GeometryType != global::PelmeVik.FeatureCollectionPBuffer.Types.GeometryType.EsriGeometryTypePoint) {
                 GeometryType = other.GeometryType;
               }
               _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

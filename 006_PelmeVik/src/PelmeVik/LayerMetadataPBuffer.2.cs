@@ -339,9 +339,9 @@ namespace PelmeVik
               if (SupportsOBACForAnonymousUsers != false) hash ^= SupportsOBACForAnonymousUsers.GetHashCode();
               if (advancedQueryCapabilities_ != null) hash ^= AdvancedQueryCapabilities.GetHashCode();
               if (UseStandardizedQueries != false) hash ^= UseStandardizedQueries.GetHashCode();
-              // For this enum the default is PointType, not zero by name, so PointType is skipped
-              // here just as zero is skipped for numbers.
-              if (GeometryType != global::PelmeVik.EsriTypes.Types.GeometryType.PointType) hash ^= GeometryType.GetHashCode();
+              // For this enum the default is EsriGeometryTypePoint, not zero by name, so it is
+              // skipped here just as zero is skipped for numbers.
+              if (GeometryType != global::PelmeVik.EsriTypes.Types.GeometryType.EsriGeometryTypePoint) hash ^= GeometryType.GetHashCode();
               if (multiPatchInfo_ != null) hash ^= MultiPatchInfo.GetHashCode();
               // The doubles are hashed with the same bitwise comparer that Equals uses, so values
               // that Equals treats as equal also hash the same.

@@ -198,7 +198,7 @@ namespace PelmeVik {
             output.WriteRawTag(240, 2);
             output.WriteBool(UseStandardizedQueries);
           }
-          if (GeometryType != global::PelmeVik.LayerMetadataPBuffer.Types.LayerMetadata.Types.esriGeometryType.EsriGeometryPoint) {
+          if (GeometryType != global::PelmeVik.EsriTypes.Types.GeometryType.EsriGeometryTypePoint) {
             output.WriteRawTag(248, 2);
             output.WriteEnum((int) GeometryType);
           }
@@ -487,7 +487,7 @@ namespace PelmeVik {
           if (UseStandardizedQueries != false) {
             size += 2 + 1;
           }
-          if (GeometryType != global::PelmeVik.LayerMetadataPBuffer.Types.LayerMetadata.Types.esriGeometryType.EsriGeometryPoint) {
+          if (GeometryType != global::PelmeVik.EsriTypes.Types.GeometryType.EsriGeometryTypePoint) {
             size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) GeometryType);
           }
           if (multiPatchInfo_ != null) {
