@@ -86,10 +86,10 @@ namespace PelmeVik {
         /// <summary>Field number for the "AssociationType" field.</summary>
         public const int AssociationTypeFieldNumber = 1;
         /// <summary>
-        /// CONNECTIVITY is the zero default. An Association that never has its type set reports
-        /// CONNECTIVITY, both before and after a round trip.
+        /// EsriUnatjunctionJunctionConnectivity is the zero default. An Association that never has
+        /// its type set reports it, both before and after a round trip.
         /// </summary>
-        private global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType associationType_ = global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType.CONNECTIVITY;
+        private global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType associationType_ = global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType.EsriUnatjunctionJunctionConnectivity;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -278,7 +278,7 @@ namespace PelmeVik {
           // Default-valued fields are left out of the hash. This keeps the hash consistent with
           // Equals, where two messages that differ only in unset fields compare equal, and it
           // matches what the wire format can carry.
-          if (AssociationType != global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType.CONNECTIVITY) hash ^= AssociationType.GetHashCode();
+          if (AssociationType != global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType.EsriUnatjunctionJunctionConnectivity) hash ^= AssociationType.GetHashCode();
           if (FromNetworkSourceId != 0L) hash ^= FromNetworkSourceId.GetHashCode();
           if (FromGlobalId.Length != 0) hash ^= FromGlobalId.GetHashCode();
           if (FromTerminalId != 0L) hash ^= FromTerminalId.GetHashCode();
@@ -316,10 +316,10 @@ namespace PelmeVik {
         [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-          // A field equal to its default (CONNECTIVITY, 0 or an empty string) is never written. A
+          // A field equal to its default (the zero enum value, 0 or an empty string) is never written. A
           // reader therefore cannot tell "not set" from "set to the default", and an all-default
           // message serialises to zero bytes.
-          if (AssociationType != global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType.CONNECTIVITY) {
+          if (AssociationType != global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType.EsriUnatjunctionJunctionConnectivity) {
             // These tags must match the case values in InternalMergeFrom, one for one.
             output.WriteRawTag(8);
             output.WriteEnum((int) AssociationType);
@@ -376,7 +376,7 @@ namespace PelmeVik {
           // This must count exactly the bytes that InternalWriteTo emits, field by field under the
           // same conditions. Callers size their buffers from this number.
           int size = 0;
-          if (AssociationType != global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType.CONNECTIVITY) {
+          if (AssociationType != global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType.EsriUnatjunctionJunctionConnectivity) {
             // Every tag here costs exactly one byte because all field numbers are 15 or less. A
             // tag fits in one varint byte while (field << 3 | type) is below 128. Adding a field
             // numbered 16 or more needs a two-byte tag. An Int64 varint takes 1 to 10 bytes; any
@@ -430,8 +430,8 @@ namespace PelmeVik {
             return;
           }
           // Merging copies only non-default values from other. Merging cannot reset a field back
-          // to CONNECTIVITY, 0 or an empty string; to do that, assign the property directly.
-          if (other.AssociationType != global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType.CONNECTIVITY) {
+          // to the zero enum value, 0 or an empty string; to do that, assign the property directly.
+          if (other.AssociationType != global::PelmeVik.TraceResultsPbf.Types.UtilityNetworkAssociationType.EsriUnatjunctionJunctionConnectivity) {
             AssociationType = other.AssociationType;
           }
           if (other.FromNetworkSourceId != 0L) {
