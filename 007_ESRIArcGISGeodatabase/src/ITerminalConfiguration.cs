@@ -64,16 +64,12 @@ namespace ESRI.ArcGIS.Geodatabase
         /// the terminal at Index. Valid indexes are expected to run from zero to TerminalCount
         /// minus one.
         /// </summary>
-        [IndexerName("Terminal")]
         [DispId(1610678277)]
-        bool this[
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        bool get_Terminal(
             [In] int Index,
             out int TerminalID,
-            [MarshalAs(UnmanagedType.BStr)] out string TerminalName]
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            get;
-        }
+            [MarshalAs(UnmanagedType.BStr)] out string TerminalName);
 
         [DispId(1610678278)]
         ESRI.ArcGIS.esriSystem.IArray ValidConfigurationPaths

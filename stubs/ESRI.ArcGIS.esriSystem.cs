@@ -1,0 +1,141 @@
+// Stand-in for the GIS host's esriSystem type library (ESRI.ArcGIS.esriSystem), which can't be had here.
+// Names the interop parts (002, 005, 007) use; members only where their classes implement them explicitly.
+namespace ESRI.ArcGIS.esriSystem
+{
+    using System;
+    using ESRI.ArcGIS.Geometry;
+
+    public interface IArray
+    {
+    }
+
+    public interface IClone
+    {
+    }
+
+    public interface IDocumentVersionSupportGEN
+    {
+    }
+
+    public interface IDoubleArray
+    {
+    }
+
+    public interface IEnumBSTR
+    {
+    }
+
+    public interface IEnumName
+    {
+    }
+
+    public interface IEnumNameEdit
+    {
+    }
+
+    public interface IExtension
+    {
+    }
+
+    public interface IExtensionConfig
+    {
+    }
+
+    public interface ILongArray
+    {
+    }
+
+    public interface ILongLongArray
+    {
+    }
+
+    public interface IMemoryBlobStream
+    {
+    }
+
+    public interface IName
+    {
+    }
+
+    public interface IPersist
+    {
+        void GetClassID(out System.Guid pClassID);
+    }
+
+    public interface IPersistStream
+    {
+        void GetClassID(out System.Guid pClassID);
+    }
+
+    public interface IPropertySet
+    {
+    }
+
+    public interface ISet
+    {
+    }
+
+    public interface IStream
+    {
+    }
+
+    public interface IStringArray
+    {
+    }
+
+    public interface ISupportErrorInfo
+    {
+    }
+
+    public interface ITimeReference
+    {
+    }
+
+    public interface ITimeValue
+    {
+    }
+
+    public interface ITrackCancel
+    {
+    }
+
+    public interface IVariantArray
+    {
+    }
+
+    public interface IXMLSerialize
+    {
+    }
+
+    public interface IXMLSerializeData
+    {
+    }
+
+    public interface IXMLVersionSupport
+    {
+    }
+
+    public interface UID
+    {
+    }
+
+    public struct _ULARGE_INTEGER
+    {
+    }
+
+    public enum esriArcGISVersion
+    {
+    }
+
+    public enum esriExtensionState
+    {
+    }
+
+    public enum esriTimeRelation
+    {
+    }
+
+    public struct WKSPointZ
+    {
+    }
+}
