@@ -4,6 +4,10 @@ namespace ESRI.ArcGIS.Geometry
 {
     using ESRI.ArcGIS.esriSystem;
 
+    public interface IDatum
+    {
+    }
+
     public interface IEnumGeometry
     {
     }
@@ -16,7 +20,27 @@ namespace ESRI.ArcGIS.Geometry
     {
     }
 
+    public interface IGeographicCoordinateSystem
+    {
+    }
+
     public interface IGeometry
+    {
+    }
+
+    public interface IGeometryArray
+    {
+    }
+
+    public interface IGeometryCollection
+    {
+    }
+
+    public interface IGeoTransformation
+    {
+    }
+
+    public interface IGeoTransformationOperationSet
     {
     }
 
@@ -29,6 +53,10 @@ namespace ESRI.ArcGIS.Geometry
     }
 
     public interface IPoint
+    {
+    }
+
+    public interface IPointCollection
     {
     }
 
@@ -48,6 +76,10 @@ namespace ESRI.ArcGIS.Geometry
     {
     }
 
+    public interface ISpheroid
+    {
+    }
+
     public interface ITransformation
     {
     }
@@ -56,7 +88,15 @@ namespace ESRI.ArcGIS.Geometry
     {
     }
 
+    public interface SpatialReferenceEnvironment
+    {
+    }
+
     public enum esriGeometryType
+    {
+    }
+
+    public enum esriSRUnitType
     {
     }
 

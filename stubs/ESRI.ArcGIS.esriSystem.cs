@@ -33,11 +33,19 @@ namespace ESRI.ArcGIS.esriSystem
     {
     }
 
+    public interface IEnumVariantSimple
+    {
+    }
+
     public interface IExtension
     {
     }
 
     public interface IExtensionConfig
+    {
+    }
+
+    public interface IJSONObject
     {
     }
 
@@ -59,16 +67,28 @@ namespace ESRI.ArcGIS.esriSystem
 
     public interface IPersist
     {
-        void GetClassID(out System.Guid pClassID);
+        void GetClassID(out Guid pClassID);
     }
 
     public interface IPersistStream
     {
-        void GetClassID(out System.Guid pClassID);
+        void GetClassID(out Guid pClassID);
     }
 
     public interface IPropertySet
     {
+    }
+
+    public interface IPropertySet2
+    {
+        bool IsEqual(IPropertySet PropertySet);
+        int Count { get; }
+        object GetProperty(string Name);
+        void GetAllProperties(out object names, out object values);
+        void GetProperties(object names, out object values);
+        void RemoveProperty(string Name);
+        void SetProperties(object names, object values);
+        void SetProperty(string Name, object Value);
     }
 
     public interface ISet
@@ -84,6 +104,10 @@ namespace ESRI.ArcGIS.esriSystem
     }
 
     public interface ISupportErrorInfo
+    {
+    }
+
+    public interface ITimeExtent
     {
     }
 
@@ -131,7 +155,23 @@ namespace ESRI.ArcGIS.esriSystem
     {
     }
 
+    public enum esriRandomFunctionDistributionType
+    {
+    }
+
+    public enum esriRandomFunctionGeneratorType
+    {
+    }
+
     public enum esriTimeRelation
+    {
+    }
+
+    public enum esriUnits
+    {
+    }
+
+    public struct WKSPoint
     {
     }
 

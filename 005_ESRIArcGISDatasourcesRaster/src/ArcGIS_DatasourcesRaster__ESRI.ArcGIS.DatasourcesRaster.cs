@@ -14,12 +14,6 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     public class CompositeBandFunctionClass : CompositeBandFunction, IRasterFunction, esriSystem.IPersist, esriSystem.IPersistStream, esriSystem.IXMLSerialize, esriSystem.IXMLVersionSupport
     {
         /// <summary>
-        /// Creating an instance activates the native class registered under the Guid above. If that
-        /// class is not registered on the machine, construction throws a COMException.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public extern CompositeBandFunctionClass();
-        /// <summary>
         /// Declared as IUnknown, so any COM object can be passed in. The type of the argument set
         /// is not checked on the managed side.
         /// </summary>
@@ -70,8 +64,6 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     public class ComplexFunctionClass : ComplexFunction, IRasterFunction, esriSystem.IPersist, esriSystem.IPersistStream, esriSystem.IXMLSerialize, esriSystem.IXMLVersionSupport
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public extern ComplexFunctionClass();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Bind([In, MarshalAs(UnmanagedType.IUnknown)] object pArguments);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Deserialize([In, MarshalAs(UnmanagedType.Interface)] esriSystem.IXMLSerializeData data);
@@ -109,8 +101,6 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("93FEFAAF-60F4-4AFD-9834-8ED682C67B6B"), ComImport]
     public class CompositeBandFunctionArgumentsClass : CompositeBandFunctionArguments, IRasterFunctionArguments, IRasterFunctionArguments2, ICompositeBandFunctionArguments, esriSystem.IPersist, esriSystem.IPersistStream, esriSystem.IXMLSerialize, esriSystem.IXMLVersionSupport
     {
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public extern CompositeBandFunctionArgumentsClass();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Deserialize([In, MarshalAs(UnmanagedType.Interface)] esriSystem.IXMLSerializeData data);
         /// <summary>
@@ -199,8 +189,6 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     [ClassInterface(ClassInterfaceType.None), Guid("BAB2B786-58CD-44D5-80D7-3057B4C444CB"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CompositeItemURIClass : CompositeItemURI, IItemURI, IItemURI2, IItemPaths, IItemPaths2, ICompositeItemURI
     {
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public extern CompositeItemURIClass();
         /// <summary>
         /// Explicit IItemPaths2.GetPaths. The public GetPaths further down serves IItemPaths.
         /// </summary>
@@ -312,8 +300,6 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     [ClassInterface(ClassInterfaceType.None), Guid("56965C22-3ADE-4A4A-B35A-523C21438921"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class CompositeURIFilterClass : CompositeURIFilter, IItemURIFilter, ICompositeURIFilter
     {
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public extern CompositeURIFilterClass();
         /// <summary>
         /// The result is returned as a managed bool. Under default COM interop marshaling this is a
         /// VARIANT_BOOL from the native side.

@@ -14,17 +14,11 @@ namespace ESRI.ArcGIS.DatasourcesRaster
         /// COM object created from the Guid on this class. Changing a signature or a MarshalAs
         /// attribute changes the native call the runtime makes.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public extern virtual int get_Planes();
+        public extern virtual int Planes { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public extern virtual int get_Width();
+        public extern virtual int Width { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public extern virtual int get_Height();
+        public extern virtual int Height { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 
         /// <summary>
         /// The plane argument picks one band. Each plane has its own pixel type, so a block can mix
@@ -42,9 +36,7 @@ namespace ESRI.ArcGIS.DatasourcesRaster
         [System.Runtime.CompilerServices.SpecialName]
         public extern virtual void set_PixelType([System.Runtime.InteropServices.In()] int plane, [System.Runtime.InteropServices.In()] ESRI.ArcGIS.Geodatabase.rstPixelType val);
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
-        public extern virtual int get_BytesPerPixel();
+        public extern virtual int BytesPerPixel { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 
         /// <summary>
         /// UnmanagedType.Struct marshals the return value as a VARIANT. The caller gets a plain

@@ -174,6 +174,10 @@ namespace ESRI.ArcGIS.Geodatabase
     {
     }
 
+    public interface IGeodataXform
+    {
+    }
+
     public interface IGeometryDef
     {
     }
@@ -225,6 +229,10 @@ namespace ESRI.ArcGIS.Geodatabase
     {
     }
 
+    public interface IIdentityXform
+    {
+    }
+
     public interface IIndex
     {
     }
@@ -238,7 +246,7 @@ namespace ESRI.ArcGIS.Geodatabase
         string Name { get; }
         bool IsUnique { get; }
         bool IsAscending { get; }
-        ESRI.ArcGIS.Geodatabase.IFields Fields { get; }
+        IFields Fields { get; }
     }
 
     public interface IInvalidObjectInfo
@@ -404,7 +412,7 @@ namespace ESRI.ArcGIS.Geodatabase
     public interface IRasterDef2
     {
         string Description { get; set; }
-        ESRI.ArcGIS.Geometry.ISpatialReference SpatialReference { get; set; }
+        ISpatialReference SpatialReference { get; set; }
         bool IsManaged { get; set; }
         bool IsRasterDataset { get; set; }
     }
@@ -417,11 +425,11 @@ namespace ESRI.ArcGIS.Geodatabase
     {
         int TileWidth { get; set; }
         int TileHeight { get; set; }
-        ESRI.ArcGIS.Geodatabase.rstResamplingTypes PyramidResampleType { get; set; }
+        rstResamplingTypes PyramidResampleType { get; set; }
         int PyramidLevel { get; set; }
-        ESRI.ArcGIS.Geodatabase.esriRasterCompressionType CompressionType { get; set; }
+        esriRasterCompressionType CompressionType { get; set; }
         int CompressionQuality { get; set; }
-        ESRI.ArcGIS.Geometry.IPoint Origin { get; set; }
+        IPoint Origin { get; set; }
         IPnt CellSize { get; set; }
     }
 
@@ -431,12 +439,12 @@ namespace ESRI.ArcGIS.Geodatabase
 
     public interface IRasterValue2
     {
-        ESRI.ArcGIS.Geodatabase.IRasterStorageDef RasterStorageDef { get; set; }
-        ESRI.ArcGIS.Geometry.IEnvelope Extent { get; set; }
-        ESRI.ArcGIS.Geodatabase.IRasterDataset RasterDataset { get; set; }
-        ESRI.ArcGIS.esriSystem.IName RasterDatasetName { get; set; }
-        ESRI.ArcGIS.Geodatabase.IRaster Raster { get; set; }
-        void SetEmptyRasterDataset(int nBands, ESRI.ArcGIS.Geodatabase.rstPixelType PixelType);
+        IRasterStorageDef RasterStorageDef { get; set; }
+        IEnvelope Extent { get; set; }
+        IRasterDataset RasterDataset { get; set; }
+        IName RasterDatasetName { get; set; }
+        IRaster Raster { get; set; }
+        void SetEmptyRasterDataset(int nBands, rstPixelType PixelType);
     }
 
     public interface IRecord
@@ -613,9 +621,9 @@ namespace ESRI.ArcGIS.Geodatabase
 
     public interface IXMLIndexEdit
     {
-        ESRI.ArcGIS.Geodatabase.esriXMLIndexType XMLIndexType { get; }
-        ESRI.ArcGIS.Geodatabase.IXMLIndexTags IncludedTags { get; }
-        ESRI.ArcGIS.Geodatabase.IXMLIndexTags ExcludedTags { get; }
+        esriXMLIndexType XMLIndexType { get; }
+        IXMLIndexTags IncludedTags { get; }
+        IXMLIndexTags ExcludedTags { get; }
         string Description { get; }
     }
 
