@@ -108,6 +108,9 @@ namespace ESRI.ArcGIS.GeoDatabaseExtensions {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void set_AddedFrameWidth([In] int pAddedFrameWidth);
+        extern object ESRI.ArcGIS.DatasourcesRaster.IElevationVoidFillFunctionArguments.Raster { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IUnknown)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.IUnknown)] set; }
+        extern double ESRI.ArcGIS.DatasourcesRaster.IElevationVoidFillFunctionArguments.MaxVoidWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
+        extern int ESRI.ArcGIS.DatasourcesRaster.IElevationVoidFillFunctionArguments.AddedFrameWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         
         /// <summary>
         /// These explicit IElevationVoidFillFunctionArguments2 properties have the same names as
@@ -140,14 +143,15 @@ namespace ESRI.ArcGIS.GeoDatabaseExtensions {
         }
         
         /// <summary>
-        /// ShortRangeIDWRadius has only get_/set_ methods here and no explicit property block like
-        /// the three above.
+        /// ShortRangeIDWRadius has get_/set_ methods here and a one-line explicit property after
+        /// them, like the three IElevationVoidFillFunctionArguments ones above.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual double get_ShortRangeIDWRadius();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void set_ShortRangeIDWRadius([In] double pRadius);
+        extern double ESRI.ArcGIS.DatasourcesRaster.IElevationVoidFillFunctionArguments2.ShortRangeIDWRadius { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         
         /// <summary>
         /// GetClassID is declared twice: once public for IPersist and once as an explicit

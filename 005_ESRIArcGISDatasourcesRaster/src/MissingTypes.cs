@@ -264,6 +264,92 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     {
     }
 
+    public interface ILasDatasetToRasterFunctionArguments
+    {
+    }
+
+    public interface ILasToRasterFunctionArguments
+    {
+    }
+
+    public interface ILasToRasterFunctionArguments2
+    {
+        IEnvelope Extent { get; set; }
+        ILongArray ReturnTypesSelected { get; set; }
+        ILongArray ClassTypesSelected { get; set; }
+        double CellWidth { get; set; }
+        bool UseTinning { get; set; }
+        esriSurfaceInterpolationType TinToRasterInterpolationType { get; set; }
+        esriRasterLasCellAggregationType CellAggregationType { get; set; }
+        esriRasterLasDataType DataType { get; set; }
+        esriRasterLasVoidFillMethod VoidFillMethod { get; set; }
+        double MaxHoleWidthFilled { get; set; }
+        ISpatialReference SpatialReference { get; set; }
+        bool IgnoreSpatialReferenceInLasFiles { get; set; }
+        int CacheMaxNumSurfaces { get; set; }
+        double CacheRasterZTolerance { get; set; }
+        string LasFile { get; set; }
+        string LasFolder { get; set; }
+        string LasFileVersion { get; set; }
+        double NumPointsTotal { get; set; }
+        double AvgPointSpacing { get; set; }
+        double ZMin { get; set; }
+        double ZMax { get; set; }
+    }
+
+    public interface ILasToRasterFunctionArguments3
+    {
+        IEnvelope Extent { get; set; }
+        ILongArray ReturnTypesSelected { get; set; }
+        ILongArray ClassTypesSelected { get; set; }
+        double CellWidth { get; set; }
+        bool UseTinning { get; set; }
+        esriSurfaceInterpolationType TinToRasterInterpolationType { get; set; }
+        esriRasterLasCellAggregationType CellAggregationType { get; set; }
+        esriRasterLasDataType DataType { get; set; }
+        esriRasterLasVoidFillMethod VoidFillMethod { get; set; }
+        double MaxHoleWidthFilled { get; set; }
+        ISpatialReference SpatialReference { get; set; }
+        bool IgnoreSpatialReferenceInLasFiles { get; set; }
+        int CacheMaxNumSurfaces { get; set; }
+        double CacheRasterZTolerance { get; set; }
+        string LasFile { get; set; }
+        string LasFolder { get; set; }
+        string LasFileVersion { get; set; }
+        double NumPointsTotal { get; set; }
+        double AvgPointSpacing { get; set; }
+        double ZMin { get; set; }
+        double ZMax { get; set; }
+        bool DisconnectFromLasFiles { get; set; }
+    }
+
+    public interface ILasToRasterFunctionArguments4
+    {
+        IEnvelope Extent { get; set; }
+        ILongArray ReturnTypesSelected { get; set; }
+        ILongArray ClassTypesSelected { get; set; }
+        double CellWidth { get; set; }
+        bool UseTinning { get; set; }
+        esriSurfaceInterpolationType TinToRasterInterpolationType { get; set; }
+        esriRasterLasCellAggregationType CellAggregationType { get; set; }
+        esriRasterLasDataType DataType { get; set; }
+        esriRasterLasVoidFillMethod VoidFillMethod { get; set; }
+        double MaxHoleWidthFilled { get; set; }
+        ISpatialReference SpatialReference { get; set; }
+        bool IgnoreSpatialReferenceInLasFiles { get; set; }
+        int CacheMaxNumSurfaces { get; set; }
+        double CacheRasterZTolerance { get; set; }
+        string LasFile { get; set; }
+        string LasFolder { get; set; }
+        string LasFileVersion { get; set; }
+        double NumPointsTotal { get; set; }
+        double AvgPointSpacing { get; set; }
+        double ZMin { get; set; }
+        double ZMax { get; set; }
+        bool DisconnectFromLasFiles { get; set; }
+        IStringArray LasFiles { get; set; }
+    }
+
     public interface ILutFilter
     {
     }
@@ -426,6 +512,10 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     }
 
     public interface IRasterBuilderInit
+    {
+    }
+
+    public interface IRasterCacheArguments
     {
     }
 
@@ -937,6 +1027,14 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     }
 
     public enum esriRasterizeResolveOverlapMethod
+    {
+    }
+
+    public enum esriRasterLasDataType
+    {
+    }
+
+    public enum esriRasterLasVoidFillMethod
     {
     }
 
