@@ -113,10 +113,10 @@ public sealed partial class GraphQueryRequest : pb::IMessage<GraphQueryRequest>
   /// <summary>Field number for the "FeatureEncoding" field.</summary>
   public const int FeatureEncodingFieldNumber = 3;
   /// <summary>
-  /// FeatureEncodingNone is the enum's zero value. Setting it explicitly is the same as leaving the
+  /// Unspecified is the enum's zero value. Setting it explicitly is the same as leaving the
   /// field unset, so it is never written.
   /// </summary>
-  private global::PelmeVik.EsriTypes.Types.esriFeatureEncoding featureEncoding_ = global::PelmeVik.EsriTypes.Types.esriFeatureEncoding.FeatureEncodingNone;
+  private global::PelmeVik.EsriTypes.Types.esriFeatureEncoding featureEncoding_ = global::PelmeVik.EsriTypes.Types.esriFeatureEncoding.Unspecified;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::PelmeVik.EsriTypes.Types.SpatialReference OutSr {
@@ -204,10 +204,10 @@ public sealed partial class GraphQueryRequest : pb::IMessage<GraphQueryRequest>
   /// <summary>Field number for the "ProvenanceBehavior" field.</summary>
   public const int ProvenanceBehaviorFieldNumber = 9;
   /// <summary>
-  /// As with the other enums here, the None member is the default and is never serialized. A
-  /// receiver cannot distinguish "None chosen" from "not sent".
+  /// As with the other enums here, the zero member (Exclude) is the default and is never serialized. A
+  /// receiver cannot distinguish "Exclude chosen" from "not sent".
   /// </summary>
-  private global::PelmeVik.Graph.ProvenanceBehavior provenanceBehavior_ = global::PelmeVik.Graph.ProvenanceBehavior.ProvenanceBehaviorNone;
+  private global::PelmeVik.Graph.ProvenanceBehavior provenanceBehavior_ = global::PelmeVik.Graph.ProvenanceBehavior.Exclude;
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::PelmeVik.Graph.TimeZone OutTimeZone {
@@ -307,14 +307,14 @@ public sealed partial class GraphQueryRequest : pb::IMessage<GraphQueryRequest>
     int hash = 1;
     if (OpenCypherQuery.Length != 0) hash ^= OpenCypherQuery.GetHashCode();
     hash ^= Parameters.GetHashCode();
-    if (FeatureEncoding != global::PelmeVik.EsriTypes.Types.esriFeatureEncoding.FeatureEncodingNone) hash ^= FeatureEncoding.GetHashCode();
+    if (FeatureEncoding != global::PelmeVik.EsriTypes.Types.esriFeatureEncoding.Unspecified) hash ^= FeatureEncoding.GetHashCode();
     if (outSr_ != null) hash ^= OutSr.GetHashCode();
     if (datumTransformation_ != null) hash ^= DatumTransformation.GetHashCode();
     if (ApplyVcsProjection != false) hash ^= ApplyVcsProjection.GetHashCode();
     if (quantizationParameters_ != null) hash ^= QuantizationParameters.GetHashCode();
     if (inputTransform_ != null) hash ^= InputTransform.GetHashCode();
     if (inSr_ != null) hash ^= InSr.GetHashCode();
-    if (ProvenanceBehavior != global::PelmeVik.Graph.ProvenanceBehavior.ProvenanceBehaviorNone) hash ^= ProvenanceBehavior.GetHashCode();
+    if (ProvenanceBehavior != global::PelmeVik.Graph.ProvenanceBehavior.Exclude) hash ^= ProvenanceBehavior.GetHashCode();
     if (outTimeZone_ != null) hash ^= OutTimeZone.GetHashCode();
     if (OutTimestampOffsetFormat != global::PelmeVik.Graph.TimestampOffsetFormat.TimestampOffsetNone) hash ^= OutTimestampOffsetFormat.GetHashCode();
     if (OutDateOnlyFormat != global::PelmeVik.Graph.DateOnlyFormat.DateOnlyNone) hash ^= OutDateOnlyFormat.GetHashCode();
@@ -347,7 +347,7 @@ public sealed partial class GraphQueryRequest : pb::IMessage<GraphQueryRequest>
     // tag 18 (field 2, wire type 2), holding key tag 10 and value tag 18 inside it. An empty map
     // writes nothing.
     parameters_.WriteTo(ref output, _map_parameters_codec);
-    if (FeatureEncoding != global::PelmeVik.EsriTypes.Types.esriFeatureEncoding.FeatureEncodingNone) {
+    if (FeatureEncoding != global::PelmeVik.EsriTypes.Types.esriFeatureEncoding.Unspecified) {
       output.WriteRawTag(24);
       output.WriteEnum((int) FeatureEncoding);
     }
@@ -371,7 +371,7 @@ public sealed partial class GraphQueryRequest : pb::IMessage<GraphQueryRequest>
       output.WriteRawTag(66);
       output.WriteMessage(InputTransform);
     }
-    if (ProvenanceBehavior != global::PelmeVik.Graph.ProvenanceBehavior.ProvenanceBehaviorNone) {
+    if (ProvenanceBehavior != global::PelmeVik.Graph.ProvenanceBehavior.Exclude) {
       output.WriteRawTag(72);
       output.WriteEnum((int) ProvenanceBehavior);
     }
@@ -419,7 +419,7 @@ public sealed partial class GraphQueryRequest : pb::IMessage<GraphQueryRequest>
       size += 1 + pb::CodedOutputStream.ComputeStringSize(OpenCypherQuery);
     }
     size += parameters_.CalculateSize(_map_parameters_codec);
-    if (FeatureEncoding != global::PelmeVik.EsriTypes.Types.esriFeatureEncoding.FeatureEncodingNone) {
+    if (FeatureEncoding != global::PelmeVik.EsriTypes.Types.esriFeatureEncoding.Unspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FeatureEncoding);
     }
     if (outSr_ != null) {
@@ -443,7 +443,7 @@ public sealed partial class GraphQueryRequest : pb::IMessage<GraphQueryRequest>
     if (inSr_ != null) {
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(InSr);
     }
-    if (ProvenanceBehavior != global::PelmeVik.Graph.ProvenanceBehavior.ProvenanceBehaviorNone) {
+    if (ProvenanceBehavior != global::PelmeVik.Graph.ProvenanceBehavior.Exclude) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ProvenanceBehavior);
     }
     if (outTimeZone_ != null) {
@@ -477,7 +477,7 @@ public sealed partial class GraphQueryRequest : pb::IMessage<GraphQueryRequest>
     }
     // Map merging adds the source entries; keys present in both take the source's value.
     parameters_.MergeFrom(other.parameters_);
-    if (other.FeatureEncoding != global::PelmeVik.EsriTypes.Types.esriFeatureEncoding.FeatureEncodingNone) {
+    if (other.FeatureEncoding != global::PelmeVik.EsriTypes.Types.esriFeatureEncoding.Unspecified) {
       FeatureEncoding = other.FeatureEncoding;
     }
     if (other.outSr_ != null) {
@@ -515,7 +515,7 @@ public sealed partial class GraphQueryRequest : pb::IMessage<GraphQueryRequest>
       }
       InSr.MergeFrom(other.InSr);
     }
-    if (other.ProvenanceBehavior != global::PelmeVik.Graph.ProvenanceBehavior.ProvenanceBehaviorNone) {
+    if (other.ProvenanceBehavior != global::PelmeVik.Graph.ProvenanceBehavior.Exclude) {
       ProvenanceBehavior = other.ProvenanceBehavior;
     }
     if (other.outTimeZone_ != null) {

@@ -94,10 +94,10 @@ public sealed partial class GraphQueryResultHeader : pb::IMessage<GraphQueryResu
   /// <summary>Field number for the "dataModelTimestamp" field.</summary>
   public const int DataModelTimestampFieldNumber = 1;
   /// <summary>
-  /// This is a 32-bit count of milliseconds past the queried database timestamp, not an absolute
-  /// time. Its maximum of 4294967295 ms is about 49.7 days.
+  /// This is a 64-bit count of milliseconds past the queried database timestamp, not an absolute
+  /// time.
   /// </summary>
-  private uint dataModelTimestamp_;
+  private ulong dataModelTimestamp_;
   /// <summary>
   /// Optional field which specifies time when server generated response.
   /// If present, this timestamp is relative to the database timestamp being queried (via the out_timestamp parameter).
@@ -106,7 +106,7 @@ public sealed partial class GraphQueryResultHeader : pb::IMessage<GraphQueryResu
   /// i.e. if out_timestamp=1691753091000 then response created at 1691753091100
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public uint DataModelTimestamp {
+  public ulong DataModelTimestamp {
     get { return dataModelTimestamp_; }
     set {
       dataModelTimestamp_ = value;
@@ -254,7 +254,7 @@ public sealed partial class GraphQueryResultHeader : pb::IMessage<GraphQueryResu
       output.WriteRawTag(8);
       // Tag 8 is field 1 with varint type 0. A value of 100 encodes in one byte, and values of 128
       // or more need two or more bytes.
-      output.WriteUInt32(DataModelTimestamp);
+      output.WriteUInt64(DataModelTimestamp);
     }
     // Transform (field 2) is written before Error (field 3) to keep field-number order. Warnings,
     // field 7, come last even though they are declared earlier.
@@ -292,7 +292,7 @@ public sealed partial class GraphQueryResultHeader : pb::IMessage<GraphQueryResu
     if (DataModelTimestamp != 0) {
       // One tag byte plus the varint. For example, 100 costs 1 + 1 = 2 bytes, and 300 costs 1 + 2
       // = 3.
-      size += 1 + pb::CodedOutputStream.ComputeUInt32Size(DataModelTimestamp);
+      size += 1 + pb::CodedOutputStream.ComputeUInt64Size(DataModelTimestamp);
     }
     if (error_ != null) {
       size += 1 + pb::CodedOutputStream.ComputeMessageSize(Error);
@@ -372,7 +372,7 @@ public sealed partial class GraphQueryResultHeader : pb::IMessage<GraphQueryResu
             _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
           case 8: {
-            DataModelTimestamp = input.ReadUInt32();
+            DataModelTimestamp = input.ReadUInt64();
             break;
           }
           case 18: {
