@@ -1,5 +1,6 @@
 // Stand-in for the GIS host's esriSystem type library (ESRI.ArcGIS.esriSystem), which can't be had here.
-// Names the interop parts (002, 005, 007) use; members only where their classes implement them explicitly.
+// Names the interop parts (002, 005, 007) use; members only where their classes implement them explicitly
+// or the server-extension support library (006 SOESupport) calls them.
 namespace ESRI.ArcGIS.esriSystem
 {
     using System;
@@ -23,6 +24,8 @@ namespace ESRI.ArcGIS.esriSystem
 
     public interface IEnumBSTR
     {
+        void Reset();
+        string Next();
     }
 
     public interface IEnumName
@@ -73,10 +76,15 @@ namespace ESRI.ArcGIS.esriSystem
     public interface IPersistStream
     {
         void GetClassID(out Guid pClassID);
+        void Load(IStream pstm);
+        void Save(IStream pstm, int fClearDirty);
     }
 
     public interface IPropertySet
     {
+        object GetProperty(string Name);
+        void SetProperty(string Name, object Value);
+        void GetAllProperties(out object names, out object values);
     }
 
     public interface IPropertySet2
@@ -129,10 +137,28 @@ namespace ESRI.ArcGIS.esriSystem
 
     public interface IXMLSerialize
     {
+        void Serialize(IXMLSerializeData data);
+        void Deserialize(IXMLSerializeData data);
     }
 
     public interface IXMLSerializeData
     {
+        int Count { get; }
+        string TypeName { get; set; }
+        string TypeNamespaceURI { get; set; }
+        int Find(string Name);
+        object GetObject(int Index, string NamespaceURI, string TypeName);
+        string GetString(int Index);
+        bool GetBoolean(int Index);
+        int GetInteger(int Index);
+        double GetDouble(int Index);
+        byte[] GetBinary(int Index);
+        void AddObject(string Name, object Value);
+        void AddString(string Name, string Value);
+        void AddBoolean(string Name, bool Value);
+        void AddInteger(string Name, int Value);
+        void AddDouble(string Name, double Value);
+        void AddBinary(string Name, ref byte[] Value);
     }
 
     public interface IXMLVersionSupport
@@ -141,6 +167,7 @@ namespace ESRI.ArcGIS.esriSystem
 
     public interface UID
     {
+        object Value { get; set; }
     }
 
     public struct _ULARGE_INTEGER

@@ -127,6 +127,10 @@ namespace ESRI.ArcGIS.Geodatabase
         public extern virtual void SetUseResultPaginationToken([In] bool usePaginationToken);
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual bool GetUseResultPaginationToken();
+        extern string ISpatialFilter.WhereClause { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        public extern virtual IGeometry Geometry { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        public extern virtual string GeometryField { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        public extern virtual esriSpatialRelEnum SpatialRel { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
     }
 
     /// <summary>

@@ -55,6 +55,8 @@ namespace ESRI.ArcGIS.Geodatabase
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void Flush();
 
+		public virtual extern ESRI.ArcGIS.Geodatabase.IFields Fields { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
 		#endregion
 	}
 }

@@ -49,5 +49,10 @@ namespace ESRI.ArcGIS.Geodatabase
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     void Flush();
+
+    /// <summary>
+    /// The fields of the rows the cursor returns.
+    /// </summary>
+    IFields Fields { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
   }
 }

@@ -118,12 +118,25 @@ namespace ESRI.ArcGIS.Geodatabase
     {
     }
 
+    public interface IFeatureBuffer
+    {
+    }
+
     public interface IFeatureClass
     {
+        IFeatureCursor Search(IQueryFilter filter, bool Recycling);
+        string ShapeFieldName { get; }
     }
 
     public interface IFeatureCursor
     {
+        IFields Fields { get; }
+        int FindField(string Name);
+        IFeature NextFeature();
+        void UpdateFeature(IFeature Object);
+        void DeleteFeature();
+        object InsertFeature(IFeatureBuffer buffer);
+        void Flush();
     }
 
     public interface IFeatureDataset
@@ -493,6 +506,10 @@ namespace ESRI.ArcGIS.Geodatabase
 
     public interface ISpatialFilter : IQueryFilter
     {
+        string WhereClause { get; set; }
+        IGeometry Geometry { get; set; }
+        string GeometryField { get; set; }
+        esriSpatialRelEnum SpatialRel { get; set; }
     }
 
     public interface ISubtypes
@@ -785,6 +802,11 @@ namespace ESRI.ArcGIS.Geodatabase
 
     public enum esriSQLSpecialCharacters
     {
+    }
+
+    public enum esriSpatialRelEnum
+    {
+        esriSpatialRelIntersects
     }
 
     public enum esriUnits

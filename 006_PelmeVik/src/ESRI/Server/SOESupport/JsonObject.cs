@@ -153,7 +153,7 @@ namespace ESRI.Server.SOESupport
             var list = member as System.Collections.IList;
             if (list != null && member.GetType().IsGenericType)
             {
-                objectArray = JsonObject.ReplaceJsonObjects(list);
+                objectArray = JsonObject.HydrateJsonObjects(list);
                 return true;
             }
 

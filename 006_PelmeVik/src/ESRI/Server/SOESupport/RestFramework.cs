@@ -490,7 +490,7 @@ namespace ESRI.Server.SOESupport
       ret.AddString("name", this.name);
       ret.AddBoolean("isCollection", this.isCollection);
       if (this.isDefaultCollection)
-        ret.AddBoolean("isDefaultCollection", this.isCollection);
+        ret.AddBoolean("isDefaultCollection", this.isDefaultCollection);
 
       int resCount = this.resources.Count;
       if (resCount > 0)
@@ -548,9 +548,11 @@ namespace ESRI.Server.SOESupport
 
       if (this.ResponseDataType != c_default_respDataType)
       {
-        retStr.Append(",");
+        if (retStr.Length > 0) retStr.Append(",");
         retStr.Append(string.Format("{0}:{1}", "ResponseDataType", ((int)(this.ResponseDataType)).ToString()));
       }
+      if (this.IsError)
+        retStr.Append(string.Format("{0}{1}:{2}", retStr.Length > 0 ? "," : "", "IsError", "true"));
       return retStr.ToString();
     }
   }
@@ -900,7 +902,8 @@ namespace ESRI.Server.SOESupport
 
     public static ESRI.ArcGIS.esriSystem.IServerEnvironment2 GetServerEnvironment()
     {
-      var envMgr = Activator.CreateInstance(Type.GetTypeFromProgID("esriSystem.EnvironmentManager")) as ESRI.ArcGIS.esriSystem.IEnvironmentManager;
+      // Without the host's COM registration the ProgID resolves to nothing; the managed environment manager is used then.
+      var envMgr = Activator.CreateInstance(Type.GetTypeFromProgID("esriSystem.EnvironmentManager") ?? typeof(ESRI.ArcGIS.esriSystem.EnvironmentManagerClass)) as ESRI.ArcGIS.esriSystem.IEnvironmentManager;
 
       ESRI.ArcGIS.esriSystem.UID uid = new ESRI.ArcGIS.esriSystem.UIDClass();
       uid.Value = "{32D4C328-E473-4615-922C-63C108F55E60}";
@@ -936,6 +939,23 @@ namespace ESRI.Server.SOESupport
       {
         return roleHash;
       }
+    }
+
+    /// <summary>
+    /// The configuration properties of extension typename in service servicename, or null when
+    /// the server has none. The server keeps them in its environment's properties as one
+    /// property set per extension, named "servicename.typename" (where the server keeps them is
+    /// guessed).
+    /// </summary>
+    public static ESRI.ArcGIS.esriSystem.IPropertySet QueryConfigurationProperties(string servicename, string typename)
+    {
+      ESRI.ArcGIS.esriSystem.IPropertySet serverEnvProps = GetServerEnvironment().Properties;
+      string name = servicename + "." + typename;
+      object vNames, vValues;
+      serverEnvProps.GetAllProperties(out vNames, out vValues);
+      if (!(vNames as string[]).Contains(name, StringComparer.OrdinalIgnoreCase))
+        return null;
+      return serverEnvProps.GetProperty(name) as ESRI.ArcGIS.esriSystem.IPropertySet;
     }
 
     private static ESRI.ArcGIS.GISClient.IAGSServerConnectionFactory3 GetAGSServerConnectionFactory()
