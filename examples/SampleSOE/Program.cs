@@ -5,6 +5,8 @@ using System.Text;
 using ESRI.ArcGIS.esriSystem;
 using ESRI.ArcGIS.Server;
 using ESRI.Server.SOESupport;
+using Google.Protobuf;
+using PelmeVik;
 
 namespace SampleSOE
 {
@@ -104,8 +106,15 @@ options: --capabilities C   the service's enabled capabilities (default: the ext
             }
         }
 
+        // A pbf answer is printed as the JSON form of the FeatureCollectionPBuffer it holds.
         private static void PrintResponse(byte[] response, string responseProperties)
         {
+            if (responseProperties != null && responseProperties.Contains("application/x-protobuf"))
+            {
+                Console.Error.WriteLine(response.Length + " bytes of pbf");
+                Console.WriteLine(JsonFormatter.Default.Format(FeatureCollectionPBuffer.Parser.ParseFrom(response)));
+                return;
+            }
             Console.WriteLine(Encoding.UTF8.GetString(response));
         }
     }

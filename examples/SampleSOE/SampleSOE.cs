@@ -7,6 +7,10 @@ using System.Text;
 using ESRI.ArcGIS.esriSystem;
 using ESRI.ArcGIS.Server;
 using ESRI.Server.SOESupport;
+using Google.Protobuf;
+using PelmeVik;
+using FC = PelmeVik.FeatureCollectionPBuffer.Types;
+using IMessage = ESRI.ArcGIS.esriSystem.IMessage;
 
 [assembly: AddInPackage("SampleSOE", "1f876b9f-1604-4a3e-a76d-bec061136fc0",
     Author = "SDK sample",
@@ -198,7 +202,7 @@ namespace SampleSOE
 
         // Input: {"points":[[x,y],...],"extent":{"xmin":..,"ymin":..,"xmax":..,"ymax":..}}.
         // Answer: the points inside the extent (edges included) as features, each with its index
-        // in the input as "id".
+        // in the input as "id"; in JSON, or with format "pbf" as a FeatureCollectionPBuffer.
         private byte[] QueryOperHandler(NameValueCollection boundVariables, JsonObject operationInput, string outputFormat, string requestProperties, out string responseProperties)
         {
             responseProperties = null;
@@ -229,8 +233,8 @@ namespace SampleSOE
 
             if (outputFormat == "pbf")
             {
-                // The pbf answer (a FeatureCollectionPBuffer of the selected points) goes here.
-                throw new ArgumentException("Format pbf is not available yet.");
+                responseProperties = new RestResponseProperties() { ContentType = "application/x-protobuf" }.ToString();
+                return QueryResultToPbf(selected, xmin.Value, ymin.Value).ToByteArray();
             }
 
             JsonObject[] features = selected.Select(p =>
@@ -252,6 +256,33 @@ namespace SampleSOE
 
             responseProperties = JsonResponseProperties();
             return Encoding.UTF8.GetBytes(result.ToJson());
+        }
+
+        // Coordinates are quantized to 1e-6 units from the extent's lower left corner.
+        private static FeatureCollectionPBuffer QueryResultToPbf(List<KeyValuePair<long, double[]>> selected, double xmin, double ymin)
+        {
+            const double quantum = 1e-6;
+            var result = new FC.FeatureResult
+            {
+                ObjectIdFieldName = "id",
+                GeometryType = FC.GeometryType.EsriGeometryTypePoint,
+                Transform = new FC.Transform
+                {
+                    QuantizeOriginPostion = FC.QuantizeOriginPostion.LowerLeft,
+                    Scale = new FC.Scale { XScale = quantum, YScale = quantum },
+                    Translate = new FC.Translate { XTranslate = xmin, YTranslate = ymin }
+                }
+            };
+            result.Fields.Add(new FC.Field { Name = "id", FieldType = FC.FieldType.EsriFieldTypeOid });
+            foreach (var p in selected)
+            {
+                var feature = new FC.Feature { Geometry = new FC.Geometry() };
+                feature.Geometry.Coords.Add((long)Math.Round((p.Value[0] - xmin) / quantum));
+                feature.Geometry.Coords.Add((long)Math.Round((p.Value[1] - ymin) / quantum));
+                feature.Attributes.Add(new FC.Value { Int64Value = p.Key });
+                result.Features.Add(feature);
+            }
+            return new FeatureCollectionPBuffer { Version = "1", QueryResult = new FC.QueryResult { FeatureResult = result } };
         }
 
         #endregion

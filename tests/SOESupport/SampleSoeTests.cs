@@ -64,6 +64,21 @@ namespace Tests.SOESupport
         }
 
         [Fact]
+        public void QueryIsAnsweredInPbf()
+        {
+            string props;
+            byte[] pbf = ((IRESTRequestHandler)new SampleSOE.SampleSOE()).HandleRESTRequest("Query", "", "query",
+                "{\"points\":[[1,2],[5,5],[3.25,-1]],\"extent\":{\"xmin\":0.5,\"ymin\":-2,\"xmax\":4,\"ymax\":4}}", "pbf", "{}", out props);
+            var result = PelmeVik.FeatureCollectionPBuffer.Parser.ParseFrom(pbf).QueryResult.FeatureResult;
+            var t = result.Transform;
+            Assert.Equal(new[] { 0L, 2L }, new[] { result.Features[0].Attributes[0].Int64Value, result.Features[1].Attributes[0].Int64Value });
+            var g = result.Features[1].Geometry.Coords;
+            Assert.Equal(3.25, t.Translate.XTranslate + g[0] * t.Scale.XScale, 9);
+            Assert.Equal(-1.0, t.Translate.YTranslate + g[1] * t.Scale.YScale, 9);
+            Assert.Equal("Content-Type:application/x-protobuf", props);
+        }
+
+        [Fact]
         public void SoapRequestIsAnswered()
         {
             string request = "<soap:Envelope xmlns:soap='http://schemas.xmlsoap.org/soap/envelope/'><soap:Body>" +

@@ -11,8 +11,8 @@ namespace ESRI.Server.SOESupport
     {
         public DisposableCursor(ICursor cursor)
         {
-            // A nested wrapper is a managed object, and Marshal.ReleaseComObject would reject it
-            // on Dispose.
+            // A nested wrapper is a managed object, which Dispose does not release, so the cursor
+            // inside it would never be released.
             if (cursor is DisposableCursor)
                 throw new ArgumentException("Unable to wrap DisposableCursor in another DisposableCursor instance.", nameof(cursor));
             this.cursor = cursor;
@@ -25,7 +25,7 @@ namespace ESRI.Server.SOESupport
                 // Makes Dispose idempotent. Once cursor is null, any forwarded call throws
                 // NullReferenceException.
                 disposed = true;
-                if (cursor != null)
+                if (cursor != null && Marshal.IsComObject(cursor))
                 {
                     Marshal.ReleaseComObject(cursor);
                 }

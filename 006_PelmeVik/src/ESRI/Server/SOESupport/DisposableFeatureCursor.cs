@@ -11,8 +11,8 @@ namespace ESRI.Server.SOESupport
     {
         public DisposableFeatureCursor(IFeatureCursor cursor)
         {
-            // Disposing would pass a managed wrapper to Marshal.ReleaseComObject, which accepts
-            // only COM objects.
+            // Dispose releases only COM objects, so the cursor inside a managed wrapper would never
+            // be released.
             if (cursor is DisposableFeatureCursor) 
                 throw new ArgumentException("Unable to wrap DisposableFeatureCursor in another DisposableFeatureCursor instance.", nameof(cursor));
             this.cursor = cursor;
@@ -24,7 +24,7 @@ namespace ESRI.Server.SOESupport
                 // Set first so that a second Dispose does nothing. Afterwards the forwarding
                 // members throw NullReferenceException.
                 disposed = true;
-                if (cursor != null)
+                if (cursor != null && Marshal.IsComObject(cursor))
                 {
                     Marshal.ReleaseComObject(cursor);
                 }

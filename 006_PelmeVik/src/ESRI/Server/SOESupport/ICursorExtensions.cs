@@ -42,7 +42,7 @@ namespace ESRI.Server.SOESupport
             }
             finally
             {
-                if (releaseAfterUse)
+                if (releaseAfterUse && Marshal.IsComObject(source))
                 {
                     // A second enumeration would call NextRow on the already released cursor.
                     Marshal.ReleaseComObject(source);
@@ -83,7 +83,7 @@ namespace ESRI.Server.SOESupport
             }
             finally
             {
-                if (releaseAfterUse)
+                if (releaseAfterUse && Marshal.IsComObject(source))
                 {
                     Marshal.ReleaseComObject(source);
                 }

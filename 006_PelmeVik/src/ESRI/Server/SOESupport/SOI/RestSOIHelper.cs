@@ -80,6 +80,8 @@ namespace ESRI.Server.SOESupport.SOI
         {
           case "": //Operation is blank, just the layer params
             return RestHandlerOpCode.LayerRoot;
+          case "generaterenderer":
+            return RestHandlerOpCode.LayerGenerateRenderer;
           case ("query"):
             return RestHandlerOpCode.LayerQuery;
           case "queryrelatedrecords":
