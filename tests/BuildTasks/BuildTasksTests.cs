@@ -34,7 +34,7 @@ namespace Tests.BuildTasks
 
       var cfg = ServerAddInConfig.FromFile( Path.Combine( dir, "Config.xml" ) );
       Assert.Equal( ( "TestSOE", TestAssemblies.AddInID, "TestSOE.dll", "CLR10.0" ), ( cfg.Name, cfg.AddInID, cfg.AddIn.Library, cfg.AddIn.Language ) );
-      Assert.Equal( ( "Server", "1.0" ), ( cfg.Targets.Single().Product, cfg.Targets.Single().Version ) );
+      Assert.Equal( ( "Server", TestAssemblies.TargetVersion ), ( cfg.Targets.Single().Product, cfg.Targets.Single().Version ) );
       Assert.Equal( "MapServer", cfg.AddIn.SOType.Name );
       var ext = cfg.AddIn.SOType.ExtTypes.Single();
       Assert.Equal( ( "Test.TestSOE", "Test SOE" ), ( ext.Class, ext.DisplayName ) );

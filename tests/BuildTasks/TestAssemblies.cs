@@ -33,7 +33,10 @@ namespace ESRI.ArcGIS.esriSystem { public interface IXMLSerialize { } }";
 
     public const string AddInID = "6f3c2a1e-8a47-4b64-9d0e-0b6c1e2f3a4b";
 
-    const string Package = @"[assembly: ESRI.Server.SOESupport.AddInPackage(""TestSOE"", """ + AddInID + @""", Author = ""tests"", TargetVersion = ""1.0"")]
+    // Targets the version the build tasks are made for, as ValidateServerAddInXMLTask wants.
+    public static readonly string TargetVersion = typeof( ESRI.ArcGIS.Server.SDK.BuildTasks.PackageAddIn ).Assembly.GetName().Version.ToString( 2 );
+
+    static readonly string Package = @"[assembly: ESRI.Server.SOESupport.AddInPackage(""TestSOE"", """ + AddInID + @""", Author = ""tests"", TargetVersion = """ + TargetVersion + @""")]
 ";
 
     const string Extension = @"
