@@ -122,7 +122,7 @@ namespace ESRI.ArcGIS.esriSystem
   }
 
   /// <summary>
-  /// The server log: each message is kept and, when a writer is given, written as one line.
+  /// The server log: each message is written as one line when a writer is given.
   /// </summary>
   public class ServerLogClass : ILog2
   {
@@ -132,12 +132,10 @@ namespace ESRI.ArcGIS.esriSystem
     }
 
     private readonly TextWriter writer;
-    public readonly List<string> Messages = new List<string>();
 
     public void AddMessageEx(int msgType, string methodName, int msgCode, double elapsed, string msg)
     {
       string line = string.Format(System.Globalization.CultureInfo.InvariantCulture, "[{0}] {1} ({2}, {3}s): {4}", msgType, methodName, msgCode, elapsed, msg);
-      Messages.Add(line);
       if (writer != null)
         writer.WriteLine(line);
     }
