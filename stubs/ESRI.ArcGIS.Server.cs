@@ -8,10 +8,6 @@ using System.Collections.Generic;
 
 namespace ESRI.ArcGIS.Server
 {
-    internal static class NamespaceAnchor
-    {
-    }
-
     public interface IServerObjectHelper
     {
         object ServerObject { get; }
