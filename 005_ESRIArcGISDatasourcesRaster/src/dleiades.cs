@@ -14,11 +14,17 @@ namespace ESRI.ArcGIS.DatasourcesRaster
         /// COM object created from the Guid on this class. Changing a signature or a MarshalAs
         /// attribute changes the native call the runtime makes.
         /// </summary>
-        public extern virtual int Planes { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName]
+        public extern virtual int get_Planes();
 
-        public extern virtual int Width { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName]
+        public extern virtual int get_Width();
 
-        public extern virtual int Height { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName]
+        public extern virtual int get_Height();
 
         /// <summary>
         /// The plane argument picks one band. Each plane has its own pixel type, so a block can mix
@@ -36,7 +42,13 @@ namespace ESRI.ArcGIS.DatasourcesRaster
         [System.Runtime.CompilerServices.SpecialName]
         public extern virtual void set_PixelType([System.Runtime.InteropServices.In()] int plane, [System.Runtime.InteropServices.In()] ESRI.ArcGIS.Geodatabase.rstPixelType val);
 
-        public extern virtual int BytesPerPixel { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.SpecialName]
+        public extern virtual int get_BytesPerPixel();
+        extern int ESRI.ArcGIS.Geodatabase.IPixelBlock.Planes { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        extern int ESRI.ArcGIS.Geodatabase.IPixelBlock.Width { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        extern int ESRI.ArcGIS.Geodatabase.IPixelBlock.Height { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        extern int ESRI.ArcGIS.Geodatabase.IPixelBlock.BytesPerPixel { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 
         /// <summary>
         /// UnmanagedType.Struct marshals the return value as a VARIANT. The caller gets a plain
