@@ -52,6 +52,9 @@ namespace ESRI.ArcGIS.GeoDatabaseExtensions {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual ESRI.ArcGIS.esriSystem.IStringArray get_FileList();
+        extern ESRI.ArcGIS.esriSystem.IStringArray ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.Names { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern ESRI.ArcGIS.esriSystem.IVariantArray ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.Values { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern ESRI.ArcGIS.esriSystem.IStringArray ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.FileList { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         
         /// <summary>
         /// Resolve takes a row and a property set, and both are passed as COM interface pointers

@@ -71,6 +71,24 @@ namespace ESRI.ArcGIS.GeoDatabaseExtensions
         extern void ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.RemoveAll();
 
 
+        extern ESRI.ArcGIS.esriSystem.IStringArray ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.Names
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        extern ESRI.ArcGIS.esriSystem.IVariantArray ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.Values
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        extern ESRI.ArcGIS.esriSystem.IStringArray ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.FileList
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.Resolve([In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IRow pRow, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.esriSystem.IPropertySet pPropertySet);

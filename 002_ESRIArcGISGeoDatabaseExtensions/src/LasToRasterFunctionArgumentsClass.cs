@@ -65,8 +65,23 @@ namespace ESRI.ArcGIS.GeoDatabaseExtensions
 
 		extern void ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.RemoveAll();
 
+		extern ESRI.ArcGIS.esriSystem.IStringArray ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.Names
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 
+		extern ESRI.ArcGIS.esriSystem.IVariantArray ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.Values
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 
+		extern ESRI.ArcGIS.esriSystem.IStringArray ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.FileList
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 
 		extern void ESRI.ArcGIS.DatasourcesRaster.IRasterFunctionArguments2.Resolve([In][MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IRow pRow, [In][MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.esriSystem.IPropertySet pPropertySet);
 

@@ -608,6 +608,10 @@ namespace ESRI.ArcGIS.DatasourcesRaster
         void RemoveAll();
         void Resolve(IRow pRow, IPropertySet pPropertySet);
         void Update(IRow pRow, IPropertySet pPropertySet, IRasterFunctionArguments pTemplateArguments);
+        // Implemented explicitly only by 002's LAS argument classes; the extern bodies spare the other implementers.
+        extern IStringArray Names { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        extern IVariantArray Values { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        extern IStringArray FileList { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
     }
 
     public interface IRasterFunctionCollection
