@@ -22,7 +22,6 @@ namespace SampleSOE
        SampleSOE soap REQUEST.xml [options]
        SampleSOE schema
 options: --capabilities C   the service's enabled capabilities (default: the extension's DefaultCapabilities)
-         --user NAME --roles R1,R2   the calling user
          --log              print the server log to stderr";
 
         public static int Main(string[] args)
@@ -36,7 +35,6 @@ options: --capabilities C   the service's enabled capabilities (default: the ext
             string mode = args[0];
             string resource = "", operation = "", input = "{}", format = "json", requestFile = null;
             string capabilities = typeof(SampleSOE).GetCustomAttribute<ServerObjectExtensionAttribute>().DefaultCapabilities;
-            string user = "anonymous", roles = "";
             bool log = false;
             for (int i = 1; i < args.Length; i++)
             {
@@ -47,8 +45,6 @@ options: --capabilities C   the service's enabled capabilities (default: the ext
                     case "--input": input = args[++i]; break;
                     case "--format": format = args[++i]; break;
                     case "--capabilities": capabilities = args[++i]; break;
-                    case "--user": user = args[++i]; break;
-                    case "--roles": roles = args[++i]; break;
                     case "--log": log = true; break;
                     default:
                         if (mode == "soap" && requestFile == null && !args[i].StartsWith("--"))
@@ -63,8 +59,7 @@ options: --capabilities C   the service's enabled capabilities (default: the ext
 
             // The server environment the extension and the support library find through the
             // environment manager.
-            var env = new ServerEnvironmentClass(new ServerUserInfoClass(user, roles.Split(',', StringSplitOptions.RemoveEmptyEntries)), new ServerLogClass(log ? Console.Error : null));
-            env.Properties.SetProperty("requestProperties", "{}");
+            var env = new ServerEnvironmentClass(new ServerUserInfoClass("anonymous"), new ServerLogClass(log ? Console.Error : null));
             var envId = new UIDClass() { Value = ServerEnvironmentClass.EnvironmentUID };
             new EnvironmentManagerClass().SetEnvironment(envId, env);
 

@@ -552,7 +552,10 @@ namespace ESRI.Server.SOESupport
         retStr.Append(string.Format("{0}:{1}", "ResponseDataType", ((int)(this.ResponseDataType)).ToString()));
       }
       if (this.IsError)
-        retStr.Append(string.Format("{0}{1}:{2}", retStr.Length > 0 ? "," : "", "IsError", "true"));
+      {
+        if (retStr.Length > 0) retStr.Append(",");
+        retStr.Append(string.Format("{0}:{1}", "IsError", "true"));
+      }
       return retStr.ToString();
     }
   }
