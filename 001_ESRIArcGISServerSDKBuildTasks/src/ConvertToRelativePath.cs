@@ -24,15 +24,18 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
       var list = new List<ITaskItem>();
       // RelativeTo has to be an absolute path, or the Uri constructor throws before any item is
       // processed.
-      var baseUri = new Uri( RelativeTo );
+      var baseDir = RelativeTo;
+      if( !baseDir.EndsWith( System.IO.Path.DirectorySeparatorChar.ToString() ) && !baseDir.EndsWith( System.IO.Path.AltDirectorySeparatorChar.ToString() ) )
+        baseDir += System.IO.Path.DirectorySeparatorChar;
+      var baseUri = new Uri( baseDir );
       foreach( var p in Paths )
       {
         try
         {
           // MSBuild's FullPath metadata makes each item absolute, which MakeRelativeUri needs.
           var absolutePath = new Uri( p.GetMetadata( "FullPath" ) );
-          // If RelativeTo has no trailing separator, its last segment counts as a file, so
-          // "C:\a\b" against "C:\a\b\c.dll" gives "b/c.dll" rather than "c.dll".
+          // RelativeTo is given a trailing separator above, since otherwise its last segment counts
+          // as a file, so "C:\a\b" against "C:\a\b\c.dll" would give "b/c.dll" rather than "c.dll".
           var relativeUri = baseUri.MakeRelativeUri( absolutePath );
           // MakeRelativeUri escapes characters such as spaces to %20, so unescaping brings back
           // the plain file name.

@@ -119,6 +119,10 @@ namespace Tests.BuildTasks
       };
       Assert.True( task.Execute() );
       Assert.Equal( new[] { "bin/My SOE.soe", "../other.txt" }, task.RelativePaths.Select( p => p.ItemSpec ) );
+
+      task.RelativeTo = Path.Combine( root, "pkg" );
+      Assert.True( task.Execute() );
+      Assert.Equal( new[] { "bin/My SOE.soe", "../other.txt" }, task.RelativePaths.Select( p => p.ItemSpec ) );
     }
   }
 }
