@@ -79,9 +79,10 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
             var AddInFilename = Name + AddInExtension;
             try
             {
-                // The target file must not already exist, or CreateFromDirectory throws and the
-                // task returns false. The false flag keeps the working folder's own name out of
+                // Any existing target file is removed first, since CreateFromDirectory throws if it
+                // exists. The false flag keeps the working folder's own name out of
                 // entry paths, so Config.xml sits at the archive root.
+                File.Delete(Path.Combine(TargetFolder, AddInFilename));
                 ZipFile.CreateFromDirectory(WorkingFolder, Path.Combine(TargetFolder, AddInFilename), CompressionLevel.Optimal, false);
                 AddInOutputPath = Path.GetFullPath(Path.Combine(TargetFolder, AddInFilename));
                 // Both deploy messages are set only after the zip succeeds, so a failed run leaves

@@ -88,7 +88,7 @@ namespace Tests.BuildTasks
     }
 
     [Fact]
-    public void PackageAddIn_ZipsTheFolder_AndFailsOverAnExistingPackage()
+    public void PackageAddIn_ZipsTheFolder_AndReplacesAnExistingPackage()
     {
       var dir = TestAssemblies.WriteExtension();
       File.WriteAllText( Path.Combine( dir, "Config.xml" ), "<ESRI.Configuration/>" );
@@ -103,8 +103,8 @@ namespace Tests.BuildTasks
         Assert.Equal( new[] { "Config.xml", "TestSOE.dll" }, zip.Entries.Select( e => e.FullName ).OrderBy( n => n ) );
       Assert.Empty( engine.Errors );
 
-      Assert.False( Packager().Execute() );
-      Assert.Single( engine.Errors );
+      Assert.True( Packager().Execute() );
+      Assert.Empty( engine.Errors );
     }
 
     [Fact]
