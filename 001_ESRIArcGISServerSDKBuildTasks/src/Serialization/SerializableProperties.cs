@@ -56,6 +56,13 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks.Serialization
 
                 // Parse the key.
                 string elementKeyName = reader.Name;
+                if (reader.IsEmptyElement)
+                {
+                    // A self-closing child has no text and no end tag.
+                    reader.Read();
+                    this.Add(elementKeyName, string.Empty);
+                    continue;
+                }
                 reader.Read();
 
                 // Parse the value.
