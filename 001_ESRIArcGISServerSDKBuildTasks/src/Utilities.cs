@@ -383,9 +383,11 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
 
         public static string ToAddInCLRLanguage(this string strTargetFramework)
         {
-            // A leading 'v' is removed, and the rest is parsed with the invariant culture. For
-            // example, "v4.5" gives 4.5. A non-numeric value throws FormatException.
-            return ToAddInCLRLanguage(double.Parse(strTargetFramework.TrimStart('v'), CultureInfo.InvariantCulture));
+            // A leading 'v' is removed, and the first two parts of the rest are parsed with the
+            // invariant culture. For example, "v4.5" and "v4.5.2" give 4.5. A non-numeric value
+            // throws FormatException.
+            string[] parts = strTargetFramework.TrimStart('v').Split('.');
+            return ToAddInCLRLanguage(double.Parse(string.Join(".", parts, 0, Math.Min(parts.Length, 2)), CultureInfo.InvariantCulture));
         }
 
         public static string ToAddInCLRLanguage(this double targetFramework)
