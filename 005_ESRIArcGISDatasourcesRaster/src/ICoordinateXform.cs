@@ -7,6 +7,15 @@ namespace ESRI.ArcGIS.DatasourcesRaster
 	[TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("64F70678-9CC7-48DB-ACD1-FAA7E9E8E5C7"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ICoordinateXform : ESRI.ArcGIS.Geodatabase.IGeodataXform
 	{
+		[DispId(1610678272)]
+		ESRI.ArcGIS.Geometry.ISpatialReference SpatialReference { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1610678274)]
+		ESRI.ArcGIS.Geometry.IGeometryCollection Domains { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1610678275)]
+		bool IsIdentity { get; }
+
 		#region Functions is not CLSCompliant
 
 		/// <summary>
