@@ -114,11 +114,32 @@ namespace ESRI.ArcGIS.DatasourcesRaster
   [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
   public interface IFunctionRasterDataset
   {
+    [DispId(1610678272)]
+    IName FullName { [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
     [MethodImpl(MethodImplOptions.InternalCall)]
     void Init([In] [MarshalAs(UnmanagedType.Interface)] IRasterFunction pFunction, [In] [MarshalAs(UnmanagedType.IUnknown)] object pArguments);
 
+    [DispId(1610678274)]
+    IRasterFunction Function { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+    [DispId(1610678276)]
+    object Arguments { [return: MarshalAs(UnmanagedType.IUnknown)] get; [param: In] [param: MarshalAs(UnmanagedType.IUnknown)] set; }
+
+    [DispId(1610678278)]
+    IPropertySet Properties { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+    [DispId(1610678280)]
+    IRasterInfo RasterInfo { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
     [MethodImpl(MethodImplOptions.InternalCall)]
     void AlterDefinition();
+
+    [DispId(1610678282)]
+    IArray MemberRasterDatasets { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+    [DispId(1610678283)]
+    IArray MemberDatasetNames { [return: MarshalAs(UnmanagedType.Interface)] get; }
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
@@ -136,7 +157,7 @@ namespace ESRI.ArcGIS.DatasourcesRaster
   }
 
   /// <summary>
-  /// This is laid out as IGeodataXform members. The Transform family is declared here because
+  /// This is laid out as IGeodataXform members. They are declared here because
   /// inherited members are not placed in this interface's vtable.
   /// </summary>
   [ComImport]
@@ -145,6 +166,15 @@ namespace ESRI.ArcGIS.DatasourcesRaster
   [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
   public interface IGCSShiftXform : IGeodataXform
   {
+    [DispId(1610678272)]
+    ISpatialReference SpatialReference { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+    [DispId(1610678274)]
+    IGeometryCollection Domains { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+    [DispId(1610678275)]
+    bool IsIdentity { get; }
+
     /// <summary>
     /// points is the first element of a contiguous WKSPoint buffer, passed by reference so native
     /// code can read and overwrite npoints entries in place. Pass array[0] of an array holding at
