@@ -41,7 +41,7 @@ namespace Tests.SOESupport
                     path = ctx.Request.Url.AbsolutePath;
                     key = ctx.Request.Headers["serverkey"];
                     body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                    byte[] answer = Encoding.UTF8.GetBytes("{\"username\":\"jdoe\",\"groups\":[{\"title\":\"Planners\"},{\"id\":\"x\"},{\"title\":\"Crews\"}]}");
+                    byte[] answer = Encoding.UTF8.GetBytes("{\"username\":\"jdoe\",\"description\":\"Reports field errors\",\"groups\":[{\"title\":\"Planners\"},{\"id\":\"x\"},{\"title\":\"Crews\"}]}");
                     ctx.Response.OutputStream.Write(answer, 0, answer.Length);
                     ctx.Response.Close();
                 });

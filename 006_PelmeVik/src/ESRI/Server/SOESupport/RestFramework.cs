@@ -875,9 +875,13 @@ namespace ESRI.Server.SOESupport
           st.Write(bb, 0, bb.Length);
         }
         HttpWebResponse httpResp = (HttpWebResponse)request.GetResponse();
-        string content = new StreamReader(httpResp.GetResponseStream()).ReadToEnd();
+        string content;
+        using (httpResp)
+        using (var reader = new StreamReader(httpResp.GetResponseStream()))
+          content = reader.ReadToEnd();
 
-        if (content.Contains("error"))
+        JsonObject errorInfo;
+        if (new JsonObject(content).TryGetJsonObject("error", out errorInfo))
         {
           // not an org or can't find userid or token is wrong
           return null;
