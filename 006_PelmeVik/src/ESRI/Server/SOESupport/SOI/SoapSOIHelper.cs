@@ -100,7 +100,7 @@ namespace ESRI.Server.SOESupport.SOI
 
     private static XmlDocument OpenXMLDocument(string filename)
     {
-      using (System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Open))
+      using (System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read))
       {
         XmlDocument doc = new XmlDocument();
         doc.PreserveWhitespace = false;
