@@ -26,6 +26,15 @@ namespace ESRI.ArcGIS.DatasourcesRaster {
 	[Guid("B8A34DB7-E73B-4A09-8815-A7B729E33504")]
 	[ComImport]
 	public interface IPolynomialXform : ESRI.ArcGIS.Geodatabase.IGeodataXform {
+		[DispId(1610678272)]
+		ESRI.ArcGIS.Geometry.ISpatialReference SpatialReference { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1610678274)]
+		ESRI.ArcGIS.Geometry.IGeometryCollection Domains { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1610678275)]
+		bool IsIdentity { get; }
+
 		/// <summary>
 		/// The points are passed by reference to the first WKSPoint, so the native side reads and
 		/// overwrites npoints contiguous structs from that address; pass the first element of an
@@ -154,6 +163,15 @@ namespace ESRI.ArcGIS.DatasourcesRaster {
 	[Guid("E2FA80D1-EE50-43FA-834F-50D056AAE150")]
 	[ComImport]
 	public interface IProjectiveXform : ESRI.ArcGIS.Geodatabase.IGeodataXform {
+		[DispId(1610678272)]
+		ESRI.ArcGIS.Geometry.ISpatialReference SpatialReference { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1610678274)]
+		ESRI.ArcGIS.Geometry.IGeometryCollection Domains { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1610678275)]
+		bool IsIdentity { get; }
+
 		/// <summary>
 		/// Same contract as the polynomial Transform: pass the first of npoints contiguous
 		/// WKSPoints, which are rewritten in place.

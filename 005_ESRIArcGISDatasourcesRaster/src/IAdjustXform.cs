@@ -16,6 +16,14 @@ namespace ESRI.ArcGIS.DatasourcesRaster
 	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface IAdjustXform : ESRI.ArcGIS.Geodatabase.IGeodataXform
 	{
+		[DispId(1610678272)]
+		new ESRI.ArcGIS.Geometry.ISpatialReference SpatialReference { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1610678274)]
+		new ESRI.ArcGIS.Geometry.IGeometryCollection Domains { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1610678275)]
+		new bool IsIdentity { get; }
 
 		/// <param name="points">out</param>
 		[MethodImpl(MethodImplOptions.InternalCall)]

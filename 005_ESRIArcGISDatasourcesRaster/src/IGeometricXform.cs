@@ -18,6 +18,15 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGeometricXform : IGeodataXform
     {
+        [DispId(1610678272)]
+        ISpatialReference SpatialReference { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1610678274)]
+        IGeometryCollection Domains { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1610678275)]
+        bool IsIdentity { get; }
+
         /// <summary>
         /// points is a ref to the first struct of an npoints-long array, transformed in place.
         /// </summary>

@@ -8,6 +8,14 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface ILSRXform : ESRI.ArcGIS.Geodatabase.IGeodataXform
     {
+        [System.Runtime.InteropServices.DispIdAttribute(1610678272)]
+        ESRI.ArcGIS.Geometry.ISpatialReference SpatialReference { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] get; [param: System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] set; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1610678274)]
+        ESRI.ArcGIS.Geometry.IGeometryCollection Domains { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        [System.Runtime.InteropServices.DispIdAttribute(1610678275)]
+        bool IsIdentity { get; }
         
         /// <summary>
         /// The array goes to the native side by reference to its first element, so npoints tells

@@ -19,6 +19,15 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISARXform : IGeodataXform
     {
+        [DispId(1610678272)]
+        new ISpatialReference SpatialReference { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1610678274)]
+        new IGeometryCollection Domains { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1610678275)]
+        new bool IsIdentity { get; }
+
         /// <summary>
         /// Redeclared with new so the vtable slots of IGeodataXform come first; points is the first
         /// of npoints elements converted in place.

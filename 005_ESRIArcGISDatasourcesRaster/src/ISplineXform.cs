@@ -14,6 +14,15 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("B5E683CA-8651-4F27-B987-5F391ADCB366"), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface ISplineXform : ESRI.ArcGIS.Geodatabase.IGeodataXform
     {
+        [DispId(1610678272)]
+        ISpatialReference SpatialReference { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+
+        [DispId(1610678274)]
+        IGeometryCollection Domains { [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(1610678275)]
+        bool IsIdentity { get; }
+
         /// <summary>
         /// Points are passed by reference to the first WKSPoint, so npoints contiguous values must
         /// follow it in memory. They are transformed in place.
