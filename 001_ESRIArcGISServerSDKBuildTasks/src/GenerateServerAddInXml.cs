@@ -92,10 +92,10 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
       logs.Add( new AddInGeneratorLogEntry() { Level = level, Text = text } );
     }
 
-    private static string GetNamedProperty( AttributeInfo tt, string name )
+    private static string GetNamedProperty( AttributeInfo attribute, string name )
     {
       Tuple<string, string> match =
-      tt.NamedArguments.FirstOrDefault( e =>
+      attribute.NamedArguments.FirstOrDefault( e =>
       {
         // Named arguments are matched by ordinal, case-sensitive comparison; the first one with
         // that name wins.
@@ -104,7 +104,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
 
       // Returns null when the attribute did not set the property, so callers must check for a
       // missing value.
-      return match == null ? null : match.Item2?.ToString();
+      return match == null ? null : match.Item2;
     }
 
     private static bool ParseAssemblyConfig(
@@ -155,10 +155,9 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
             // used and a warning is logged.
             if( DateTime.TryParse( namedarg.Item2, out cfg.Date ) ) break;
 
-            var inv_culture = CultureInfo.CreateSpecificCulture( "en-US" );
-            var styles = DateTimeStyles.None;
+            var enUsCulture = CultureInfo.CreateSpecificCulture( "en-US" );
 
-            if( DateTime.TryParse( namedarg.Item2, inv_culture, styles, out cfg.Date ) ) break;
+            if( DateTime.TryParse( namedarg.Item2, enUsCulture, DateTimeStyles.None, out cfg.Date ) ) break;
 
             cfg.Date = DateTime.Now;
             WriteToLogs( logs, AddInGeneratorLogLevel.warning, string.Format( Properties.Resources.InvalidAddInDate, namedarg.Item2, cfg.Date ) );
@@ -240,7 +239,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
     {
       if( string.IsNullOrEmpty( soapNamespace ) )
       {
-        WriteToLogs( logs, AddInGeneratorLogLevel.error, $"WriteSoapTypeMapping received null SOAP namespace string." );
+        WriteToLogs( logs, AddInGeneratorLogLevel.error, "WriteSoapTypeMapping received null SOAP namespace string." );
         return false;
       }
       // A mapping is written only for co-classes marked Serializable; list types map to "ArrayOf"
@@ -294,7 +293,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
 
         if( !File.Exists( absAssemblyPath ) ) return false;
 
-        var results = GenerateXmlDelegate( new GenerateXmlDelegateParams()
+        var results = GenerateXml( new GenerateXmlParams()
         {
           TargetFolder = TargetFolder,
           AssemblyPath = absAssemblyPath,
@@ -337,7 +336,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
     /// </summary>
     /// <param name="p"></param>
     /// <returns></returns>
-    private static List<AddInGeneratorLogEntry> GenerateXmlDelegate( GenerateXmlDelegateParams p )
+    private static List<AddInGeneratorLogEntry> GenerateXml( GenerateXmlParams p )
     {
       var logs = new List<AddInGeneratorLogEntry>();
       try
@@ -378,13 +377,13 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
           }
         }
 
-        foreach( var ssoe in soeAssembly.SOEInfos )
+        foreach( var soeInfo in soeAssembly.SOEInfos )
         {
-          if( ssoe.SOEAttrribute.Name == "ServerObjectExtensionAttribute" )
+          if( soeInfo.SOEAttribute.Name == "ServerObjectExtensionAttribute" )
           {
             bFoundSOE = true;
           }
-          else if( ssoe.SOEAttrribute.Name == "ServerObjectInterceptorAttribute" )
+          else if( soeInfo.SOEAttribute.Name == "ServerObjectInterceptorAttribute" )
           {
             bFoundSOI = true;
           }
@@ -401,10 +400,10 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
           }
           // The first fixed argument names the server object type; each later extension overwrites
           // SOType.Name and Namespace, so the last one wins.
-          cfg.AddIn.SOType.Name = ssoe.SOEAttrribute.FixedArguments[0];
-          cfg.AddIn.Namespace = ssoe.Namespace;
+          cfg.AddIn.SOType.Name = soeInfo.SOEAttribute.FixedArguments[0];
+          cfg.AddIn.Namespace = soeInfo.Namespace;
 
-          if( ssoe.SOEAttrribute.Name == "ServerObjectExtensionAttribute" )
+          if( soeInfo.SOEAttribute.Name == "ServerObjectExtensionAttribute" )
           {
             if( cfg.AddIn.SOType.Name != "MapServer" &&
                 cfg.AddIn.SOType.Name != "ImageServer" )
@@ -414,43 +413,43 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
             }
             var ext = new ServerExtensionType()
             {
-              Class = ssoe.Namespace + "." + ssoe.ClassName,
-              Description = GetNamedProperty( ssoe.SOEAttrribute, "Description" ),
-              DisplayName = GetNamedProperty( ssoe.SOEAttrribute, "DisplayName" ),
-              ID = ssoe.Namespace + "." + ssoe.ClassName,
+              Class = soeInfo.Namespace + "." + soeInfo.ClassName,
+              Description = GetNamedProperty( soeInfo.SOEAttribute, "Description" ),
+              DisplayName = GetNamedProperty( soeInfo.SOEAttribute, "DisplayName" ),
+              ID = soeInfo.Namespace + "." + soeInfo.ClassName,
               Library = cfg.AddIn.Library,
-              SOEName = ssoe.ClassName
+              SOEName = soeInfo.ClassName
             };
-            ext.Properties.ParseNameValue( GetNamedProperty( ssoe.SOEAttrribute, "Properties" ) ?? string.Empty );
-            ext.Info.DefaultCapabilities = GetNamedProperty( ssoe.SOEAttrribute, "DefaultCapabilities" );
-            ext.Info.AllCapabilities = GetNamedProperty( ssoe.SOEAttrribute, "AllCapabilities" );
+            ext.Properties.ParseNameValue( GetNamedProperty( soeInfo.SOEAttribute, "Properties" ) ?? string.Empty );
+            ext.Info.DefaultCapabilities = GetNamedProperty( soeInfo.SOEAttribute, "DefaultCapabilities" );
+            ext.Info.AllCapabilities = GetNamedProperty( soeInfo.SOEAttribute, "AllCapabilities" );
             // SupportsREST and SupportsSOAP left unset on the attribute are false, as in C#.
-            ext.Info.SupportsREST = bool.Parse( GetNamedProperty( ssoe.SOEAttrribute, "SupportsREST" ) ?? "false" );
-            ext.Info.SupportsSOAP = bool.Parse( GetNamedProperty( ssoe.SOEAttrribute, "SupportsSOAP" ) ?? "false" );
-            var ns = GetNamedProperty( ssoe.SOEAttrribute, "SupportsSharedInstances" );
-            if( string.IsNullOrEmpty( ns ) )
+            ext.Info.SupportsREST = bool.Parse( GetNamedProperty( soeInfo.SOEAttribute, "SupportsREST" ) ?? "false" );
+            ext.Info.SupportsSOAP = bool.Parse( GetNamedProperty( soeInfo.SOEAttribute, "SupportsSOAP" ) ?? "false" );
+            var propertyValue = GetNamedProperty( soeInfo.SOEAttribute, "SupportsSharedInstances" );
+            if( string.IsNullOrEmpty( propertyValue ) )
             {
               ext.Info.SupportsSharedInstances = false;
             }
             else
             {
-              ext.Info.SupportsSharedInstances = bool.Parse( ns );
+              ext.Info.SupportsSharedInstances = bool.Parse( propertyValue );
             }
-            ns = GetNamedProperty( ssoe.SOEAttrribute, "HasManagerPropertiesConfigurationPane" );
-            if( string.IsNullOrEmpty( ns ) )
+            propertyValue = GetNamedProperty( soeInfo.SOEAttribute, "HasManagerPropertiesConfigurationPane" );
+            if( string.IsNullOrEmpty( propertyValue ) )
             {
               ext.Info.HasManagerPane = false;
             }
             else
             {
-              ext.Info.HasManagerPane = bool.Parse( ns );
+              ext.Info.HasManagerPane = bool.Parse( propertyValue );
             }
 
             if( ext.Info.SupportsSOAP )
             {
               // Only the namespace of the last SOAP-capable extension is kept for the type mapping
               // file.
-              soap_namespace = GetNamedProperty( ssoe.SOEAttrribute, "SOAPNamespaceURI" );
+              soap_namespace = GetNamedProperty( soeInfo.SOEAttribute, "SOAPNamespaceURI" );
               if( string.IsNullOrEmpty( soap_namespace ) )
               {
                 throw new Exception( Properties.Resources.SoapNamespaceMissing );
@@ -475,7 +474,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
             }
             cfg.AddIn.SOType.ExtTypes.Add( ext );
           }
-          if( ssoe.SOEAttrribute.Name == "ServerObjectInterceptorAttribute" )
+          if( soeInfo.SOEAttribute.Name == "ServerObjectInterceptorAttribute" )
           {
             if( cfg.AddIn.SOType.Name != "MapServer" &&
                 cfg.AddIn.SOType.Name != "ImageServer" )
@@ -485,29 +484,29 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
             }
             var ext = new ServerExtensionType()
             {
-              Class = ssoe.Namespace + "." + ssoe.ClassName,
-              Description = GetNamedProperty( ssoe.SOEAttrribute, "Description" ),
-              DisplayName = GetNamedProperty( ssoe.SOEAttrribute, "DisplayName" ),
-              ID = ssoe.Namespace + "." + ssoe.ClassName,
+              Class = soeInfo.Namespace + "." + soeInfo.ClassName,
+              Description = GetNamedProperty( soeInfo.SOEAttribute, "Description" ),
+              DisplayName = GetNamedProperty( soeInfo.SOEAttribute, "DisplayName" ),
+              ID = soeInfo.Namespace + "." + soeInfo.ClassName,
               Library = cfg.AddIn.Library,
-              SOEName = ssoe.ClassName
+              SOEName = soeInfo.ClassName
             };
-            ext.Properties.ParseNameValue( GetNamedProperty( ssoe.SOEAttrribute, "Properties" ) ?? string.Empty );
+            ext.Properties.ParseNameValue( GetNamedProperty( soeInfo.SOEAttribute, "Properties" ) ?? string.Empty );
             ext.Info.SupportsInterceptor = true;
-            var ns = GetNamedProperty( ssoe.SOEAttrribute, "SupportsSharedInstances" );
-            if( string.IsNullOrEmpty( ns ) )
+            var propertyValue = GetNamedProperty( soeInfo.SOEAttribute, "SupportsSharedInstances" );
+            if( string.IsNullOrEmpty( propertyValue ) )
             {
               ext.Info.SupportsSharedInstances = false;
             }
             else
             {
-              ext.Info.SupportsSharedInstances = bool.Parse( ns );
+              ext.Info.SupportsSharedInstances = bool.Parse( propertyValue );
             }
             // if specified
             bool boolval = false;
             // Unlike the extension branch, a value here that cannot be parsed is ignored instead
             // of throwing.
-            if( bool.TryParse( GetNamedProperty( ssoe.SOEAttrribute, "HasManagerPropertiesConfigurationPane" ), out boolval ) )
+            if( bool.TryParse( GetNamedProperty( soeInfo.SOEAttribute, "HasManagerPropertiesConfigurationPane" ), out boolval ) )
             {
               ext.Info.HasManagerPane = boolval;
             }
@@ -559,7 +558,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
     }
 
     [Serializable]
-    private struct GenerateXmlDelegateParams
+    private struct GenerateXmlParams
     {
       public string TargetFolder { get; set; }
       public string AssemblyPath { get; set; }

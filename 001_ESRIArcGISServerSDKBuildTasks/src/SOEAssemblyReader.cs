@@ -24,7 +24,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
     public string ClassName { get; set; }
     public string Namespace { get; set; }
     public string ProgID { get; set; }
-    public AttributeInfo SOEAttrribute { get; set; }
+    public AttributeInfo SOEAttribute { get; set; }
   }
 
   internal sealed class SOEAssemblyReader
@@ -69,7 +69,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
           if (default(MemberReferenceHandle) == memberReferenceHandle)
             continue;
         }
-        catch (InvalidCastException e)
+        catch (InvalidCastException)
         {
           continue;
         }
@@ -77,8 +77,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
         // This assumes the constructor's parent is a TypeReference. A parent of any other kind
         // makes the cast throw out of the reader.
         var typeReference = mr.GetTypeReference((TypeReferenceHandle)memberReference.Parent);
-        var nsHandle = typeReference.Namespace;
-        var ns = mr.GetString(nsHandle);
+                var ns = mr.GetString(typeReference.Namespace);
         var name = mr.GetString(typeReference.Name);
         // Only the package attribute from ESRI.Server.SOESupport is recorded. If it occurs more
         // than once, its arguments are appended to the same lists.
@@ -86,8 +85,6 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
         {
           SOEPackageInfo.FullName = ns + "." + name;
           SOEPackageInfo.Name = name;
-          var blob = mr.GetBlobContent(customAttribute.Value);
-          var blobReader = mr.GetBlobReader(customAttribute.Value);
           CustomAttributeValue<System.Type> customAttributeValue = customAttribute.DecodeValue(new BasicTypeProvider());
           foreach (var fixedArg in customAttributeValue.FixedArguments)
           {
@@ -128,19 +125,16 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
             if (default(MemberReferenceHandle) == memberReferenceHandle)
               continue;
           }
-          catch (InvalidCastException e)
+          catch (InvalidCastException)
           {
             continue;
           }
           var memberReference = mr.GetMemberReference(memberReferenceHandle);
           var typeReference = mr.GetTypeReference((TypeReferenceHandle)memberReference.Parent);
-          var nsHandle = typeReference.Namespace;
-          var typeNS = mr.GetString(nsHandle);
+                    var typeNS = mr.GetString(typeReference.Namespace);
           var typeName = mr.GetString(typeReference.Name);
           if (typeName == "GuidAttribute")
           {
-            var blob = mr.GetBlobContent(customAttribute.Value);
-            var blobReader = mr.GetBlobReader(customAttribute.Value);
             CustomAttributeValue<System.Type> customAttributeValue = customAttribute.DecodeValue(new BasicTypeProvider());
             // Only the first constructor argument is read. A later Guid or ProgId attribute on the
             // same type overwrites an earlier one.
@@ -148,43 +142,36 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
           }
           else if (typeName == "ProgIdAttribute")
           {
-            var blob = mr.GetBlobContent(customAttribute.Value);
-            var blobReader = mr.GetBlobReader(customAttribute.Value);
             CustomAttributeValue<System.Type> customAttributeValue = customAttribute.DecodeValue(new BasicTypeProvider());
             progId = customAttributeValue.FixedArguments[0].Value?.ToString();
           }
           else if (typeName == "ComVisibleAttribute")
           {
-            var blob = mr.GetBlobContent(customAttribute.Value);
-            var blobReader = mr.GetBlobReader(customAttribute.Value);
             CustomAttributeValue<System.Type> customAttributeValue = customAttribute.DecodeValue(new BasicTypeProvider());
             var value = customAttributeValue.FixedArguments[0].Value;
             // A non-bool argument leaves comVisible unchanged, so the type still counts as not
             // visible.
             if (value is bool)
             {
-              bool bol = (bool)value;
-              comVisible = bol;
+              comVisible = (bool)value;
             }
           }
           else if (typeName == "ServerObjectExtensionAttribute" || typeName == "ServerObjectInterceptorAttribute")
           {
             if (typeNS == "ESRI.Server.SOESupport")
             {
-              currentSOE = new SOEInfo() { ClassName = className, Namespace = ns, SOEAttrribute = new AttributeInfo() };
-              currentSOE.SOEAttrribute.FullName = typeNS + "." + typeName;
-              currentSOE.SOEAttrribute.Name = typeName;
-              var blob = mr.GetBlobContent(customAttribute.Value);
-              var blobReader = mr.GetBlobReader(customAttribute.Value);
+              currentSOE = new SOEInfo() { ClassName = className, Namespace = ns, SOEAttribute = new AttributeInfo() };
+              currentSOE.SOEAttribute.FullName = typeNS + "." + typeName;
+              currentSOE.SOEAttribute.Name = typeName;
               CustomAttributeValue<System.Type> customAttributeValue = customAttribute.DecodeValue(new BasicTypeProvider());
               foreach (var fixedArg in customAttributeValue.FixedArguments)
               {
-                currentSOE.SOEAttrribute.FixedArguments.Add(fixedArg.Value?.ToString());
+                currentSOE.SOEAttribute.FixedArguments.Add(fixedArg.Value?.ToString());
               }
 
               foreach (var namedArg in customAttributeValue.NamedArguments)
               {
-                currentSOE.SOEAttrribute.NamedArguments.Add(new Tuple<string, string>(namedArg.Name, namedArg.Value?.ToString()));
+                currentSOE.SOEAttribute.NamedArguments.Add(new Tuple<string, string>(namedArg.Name, namedArg.Value?.ToString()));
               }
             }
           }
@@ -193,11 +180,8 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
         // throws. ProgID may stay null.
         if (currentSOE != null)
         {
-          if (currentSOE != null)
-          {
-            if (string.IsNullOrEmpty(guid))
-              throw new Exception("TODO exception string");
-          }
+          if (string.IsNullOrEmpty(guid))
+            throw new Exception("TODO exception string");
           Guid gd;
           if (!Guid.TryParse(guid, out gd))
             throw new Exception("TODO exception string");
@@ -234,39 +218,31 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
             if (default(MemberReferenceHandle) == memberReferenceHandle)
               continue;
           }
-          catch (InvalidCastException e)
+          catch (InvalidCastException)
           {
             continue;
           }
           var memberReference = mr.GetMemberReference(memberReferenceHandle);
           var typeReference = mr.GetTypeReference((TypeReferenceHandle)memberReference.Parent);
-          var nsHandle = typeReference.Namespace;
-          var typeNS = mr.GetString(nsHandle);
+                    var typeNS = mr.GetString(typeReference.Namespace);
           var typeName = mr.GetString(typeReference.Name);
           if (typeName == "GuidAttribute")
           {
-            var blob = mr.GetBlobContent(customAttribute.Value);
-            var blobReader = mr.GetBlobReader(customAttribute.Value);
             CustomAttributeValue<System.Type> customAttributeValue = customAttribute.DecodeValue(new BasicTypeProvider());
             guid = customAttributeValue.FixedArguments[0].Value?.ToString();
           }
           else if (typeName == "ProgIdAttribute")
           {
-            var blob = mr.GetBlobContent(customAttribute.Value);
-            var blobReader = mr.GetBlobReader(customAttribute.Value);
             CustomAttributeValue<System.Type> customAttributeValue = customAttribute.DecodeValue(new BasicTypeProvider());
             progId = customAttributeValue.FixedArguments[0].Value?.ToString();
           }
           else if (typeName == "ComVisibleAttribute")
           {
-            var blob = mr.GetBlobContent(customAttribute.Value);
-            var blobReader = mr.GetBlobReader(customAttribute.Value);
             CustomAttributeValue<System.Type> customAttributeValue = customAttribute.DecodeValue(new BasicTypeProvider());
             var value = customAttributeValue.FixedArguments[0].Value;
             if (value is bool)
             {
-              bool bol = (bool)value;
-              comVisible = bol;
+              comVisible = (bool)value;
             }
           }
           else if (typeName == "ArcGISCoCreatableAttribute")
@@ -288,10 +264,10 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
                 continue;
               var tempTypeReference = mr.GetTypeReference((TypeReferenceHandle)entityHandle);
               var interfaceName = mr.GetString(tempTypeReference.Name);
-              var assemblyNS = mr.GetString(tempTypeReference.Namespace);
+              var interfaceNamespace = mr.GetString(tempTypeReference.Namespace);
               // The interface is marked serializable only when both its name and namespace match
               // with ordinal case. A name spelled IXmlSerialize does not match.
-              if ("IXMLSerialize".CompareTo(interfaceName) == 0 && "ESRI.ArcGIS.esriSystem".CompareTo(assemblyNS) == 0)
+              if ("IXMLSerialize".CompareTo(interfaceName) == 0 && "ESRI.ArcGIS.esriSystem".CompareTo(interfaceNamespace) == 0)
                 serializable = true;
             }
           }
@@ -305,7 +281,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
           Guid gd;
           if (!Guid.TryParse(guid, out gd))
             throw new Exception(string.Format(Resources.NoGuidAttributeForArcGISCoCreatable, fullName));
-          currentCoClass.Guid = (GuidContainer)gd;
+          currentCoClass.Guid = gd;
           currentCoClass.Serializable = serializable;
           // If progId is not found/is empty set it to Default value (Namespace.ClassName)
           if (string.IsNullOrEmpty(progId))
@@ -317,7 +293,6 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
           if (typeDefinition.BaseType.Kind == HandleKind.TypeSpecification)
           {
             var typeSpecification = mr.GetTypeSpecification((TypeSpecificationHandle)typeDefinition.BaseType);
-            var signature = typeSpecification.Signature;
             var result = typeSpecification.DecodeSignature(new BasicSignatureProvider(), null);
             var fn = result.Namespace + "." + result.Name;
             // The name carries the arity suffix `1, so only the one-parameter SerializableList
