@@ -38,16 +38,13 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks.Serialization
 
         public void ReadXml(XmlReader reader)
         {
-            XmlSerializer keySerializer = new XmlSerializer(typeof(string));
-            XmlSerializer valueSerializer = new XmlSerializer(typeof(string));
-
             // An empty <Properties/> has no end tag, so after reading past it there is nothing
             // more to consume.
-            bool include = reader.IsEmptyElement;
+            bool isEmpty = reader.IsEmptyElement;
             // Move past container.
             reader.Read();
 
-            if (include)  return;
+            if (isEmpty)  return;
 
             // Each child must be a simple element holding only text. The loop stops at the
             // container's end tag.
@@ -68,10 +65,10 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks.Serialization
                 // Parse the value.
                 reader.MoveToContent();
                 // The element's text is stored as the value under the element's name.
-                string key = reader.ReadContentAsString();
+                string value = reader.ReadContentAsString();
                 reader.Read();
                 reader.MoveToElement();
-                this.Add(elementKeyName, key);
+                this.Add(elementKeyName, value);
 
             }
 
@@ -86,7 +83,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks.Serialization
             foreach (string key in this.Keys)
             {
                 // A key that is not a legal element name makes WriteStartElement throw.
-                writer.WriteStartElement(key.ToString());
+                writer.WriteStartElement(key);
                 string value = this[key];
                 writer.WriteString(value.ToString());
                 writer.WriteEndElement();

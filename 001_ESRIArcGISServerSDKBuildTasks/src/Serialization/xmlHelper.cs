@@ -51,7 +51,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks.Serialization
         /// <returns>This features returns is info was fetched, however it also modifies the given parameters</returns>
         public static bool GetLineInfo(this XObject xObj, out uint lineNum, out uint linePos)
         {
-            lineNum = linePos = (uint)0;
+            lineNum = linePos = 0;
             // Every XObject implements IXmlLineInfo. Without line info, both outputs stay 0.
             if (((IXmlLineInfo)xObj).HasLineInfo())
             {
