@@ -65,7 +65,7 @@ namespace SampleSOE
         {
             soe_name = this.GetType().Name;
             logger = new ServerLogger();
-            reqHandler = new SoeRestImpl(soe_name, CreateRestSchema()) as IRESTRequestHandler;
+            reqHandler = new SoeRestImpl(soe_name, CreateRestSchema());
 
             SoapCapabilities soapCaps = new SoapCapabilities();
             soapCaps.AddMethod("Convert", "Convert");

@@ -365,7 +365,7 @@ namespace ESRI.Server.SOESupport
         /// </summary>
         private static DateTime ToDateTimeUTC(double millisecondsSinceEpoch)
         {
-            var offset = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+            var offset = DateTime.UnixEpoch;
             return offset.AddMilliseconds(millisecondsSinceEpoch);
         }
 
@@ -492,8 +492,7 @@ namespace ESRI.Server.SOESupport
 
             try
             {
-                DateTime result = ToDateTimeUTC((double)millis);
-                dateTime = result;
+                dateTime = ToDateTimeUTC((double)millis);
             }
             catch
             {

@@ -22,7 +22,7 @@ namespace ESRI.Server.SOESupport
     {
       this.rootRes = rootResource;
       this.GetLogMsgHeader = GetLogMsgHeader;
-      this.logger = this.logger = new ServerLogger();
+      this.logger = new ServerLogger();
       this.CreateTemplates(this.rootRes, "", true);
       this.capCheck = new CheckCapabilityHandler(CheckCapability);
     }
@@ -31,7 +31,7 @@ namespace ESRI.Server.SOESupport
     {
       this.rootRes = rootResource;
       this.GetLogMsgHeader = GetLogMsgHeader;
-      this.logger = this.logger = new ServerLogger();
+      this.logger = new ServerLogger();
       this.CreateTemplates(this.rootRes, "", true);
       this.capCheck = capCheckDelegate;
     }
@@ -59,8 +59,7 @@ namespace ESRI.Server.SOESupport
           // the collection's path
           string nodePath = currentPath + sep + resName;
           // A collection is reachable at its bare path as well as at its item path added below.
-          var c = new KeyValuePair<UriTemplate.Core.UriTemplate, object>(new UriTemplate.Core.UriTemplate(uriRoot + nodePath), res);
-          this.uriTable.KeyValuePairs.Add(c);
+          this.uriTable.KeyValuePairs.Add(new KeyValuePair<UriTemplate.Core.UriTemplate, object>(new UriTemplate.Core.UriTemplate(uriRoot + nodePath), res));
 
           // this res is the default collection then add template for collection 
           // node/ID/ path with no reference to parent collection node
@@ -71,8 +70,7 @@ namespace ESRI.Server.SOESupport
             b.Append("{");
             b.Append(resName); // capture corresponding collection node name
             b.Append("ID}");
-            var d = new KeyValuePair<UriTemplate.Core.UriTemplate, object>(new UriTemplate.Core.UriTemplate(b.ToString()), res);
-            this.uriTable.KeyValuePairs.Add(d);
+            this.uriTable.KeyValuePairs.Add(new KeyValuePair<UriTemplate.Core.UriTemplate, object>(new UriTemplate.Core.UriTemplate(b.ToString()), res));
           }
 
           // add a subfolder for a node
@@ -85,8 +83,7 @@ namespace ESRI.Server.SOESupport
         }
 
         // add template for this resource's path
-        var e = new KeyValuePair<UriTemplate.Core.UriTemplate, object>(new UriTemplate.Core.UriTemplate(uriRoot + currentPath), res);
-        this.uriTable.KeyValuePairs.Add(e);
+        this.uriTable.KeyValuePairs.Add(new KeyValuePair<UriTemplate.Core.UriTemplate, object>(new UriTemplate.Core.UriTemplate(uriRoot + currentPath), res));
       }
 
       // child's path begins with parent's path
@@ -96,8 +93,7 @@ namespace ESRI.Server.SOESupport
       foreach (var op in res.operations)
       {
         string operPath = currentPath + sep + op.name;
-        var f = new KeyValuePair<UriTemplate.Core.UriTemplate, object>(new UriTemplate.Core.UriTemplate(uriRoot + operPath), op);
-        this.uriTable.KeyValuePairs.Add(f);
+        this.uriTable.KeyValuePairs.Add(new KeyValuePair<UriTemplate.Core.UriTemplate, object>(new UriTemplate.Core.UriTemplate(uriRoot + operPath), op));
       }
 
       // add templates for all the children resources, making sure only one 
@@ -851,7 +847,7 @@ namespace ESRI.Server.SOESupport
           userid = userid.Substring(userid.IndexOf(":") + 2);
         }
 
-        string ss = String.Format("{0}/sharing/rest/community/users/{1}", agol, userid);
+        string userUrl = String.Format("{0}/sharing/rest/community/users/{1}", agol, userid);
         string token;
         if (!httpProperties.TryGetString("token", out token))
         {
@@ -859,20 +855,20 @@ namespace ESRI.Server.SOESupport
         }
         // The token is sent in a form-encoded POST body, and ContentLength must equal this byte
         // count.
-        byte[] bb = Encoding.ASCII.GetBytes("token=" + token + "&f=pjson");
+        byte[] body = Encoding.ASCII.GetBytes("token=" + token + "&f=pjson");
         // This sets the protocol process-wide, so it affects every later request in the process.
         ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ss);
+        HttpWebRequest request = (HttpWebRequest)WebRequest.Create(userUrl);
         request.Method = "POST";
         request.ContentType = "application/x-www-form-urlencoded";
-        request.ContentLength = bb.Length;
+        request.ContentLength = body.Length;
         // The server key header is added only when the environment provides one.
         if (propNames.Contains("ServerKey"))
           request.Headers["serverkey"] = serverEnvProps.GetProperty("ServerKey") as string;
 
         using (Stream st = request.GetRequestStream())
         {
-          st.Write(bb, 0, bb.Length);
+          st.Write(body, 0, body.Length);
         }
         HttpWebResponse httpResp = (HttpWebResponse)request.GetResponse();
         string content;
@@ -915,9 +911,7 @@ namespace ESRI.Server.SOESupport
       ESRI.ArcGIS.esriSystem.UID uid = new ESRI.ArcGIS.esriSystem.UIDClass();
       uid.Value = "{32D4C328-E473-4615-922C-63C108F55E60}";
 
-      ESRI.ArcGIS.esriSystem.IServerEnvironment2 srvrEnv = envMgr.GetEnvironment(uid) as ESRI.ArcGIS.esriSystem.IServerEnvironment2;
-
-      return srvrEnv;
+      return envMgr.GetEnvironment(uid) as ESRI.ArcGIS.esriSystem.IServerEnvironment2;
     }
 
     /// <summary>
@@ -969,8 +963,7 @@ namespace ESRI.Server.SOESupport
     {
       ESRI.ArcGIS.esriSystem.UID uid = new ESRI.ArcGIS.esriSystem.UIDClass();
       uid.Value = "{7932a86e-f371-4c64-ab84-9e83dda2581b}";
-      var fact = Activator.CreateInstance(Type.GetTypeFromProgID("esriGISClient.AGSServerConnectionFactory")) as ESRI.ArcGIS.GISClient.IAGSServerConnectionFactory3;
-      return fact;
+      return Activator.CreateInstance(Type.GetTypeFromProgID("esriGISClient.AGSServerConnectionFactory")) as ESRI.ArcGIS.GISClient.IAGSServerConnectionFactory3;
     }
   }
 
@@ -1065,9 +1058,9 @@ namespace ESRI.Server.SOESupport
       {
         // On failure the response properties carry only non-default values, and the body is the
         // JSON error in UTF-8.
-        var sb = new RestResponseProperties();
-        sb.IsError = true;
-        responseProperties = sb.ToString();
+        var properties = new RestResponseProperties();
+        properties.IsError = true;
+        responseProperties = properties.ToString();
 
         this.logger.LogMessage(ServerLogger.msgType.error, logHeader + " has failed.", -1, timer.Elapsed, errorMsg);
         var jsonErr = CreateJsonError((int)statusCode, errorMsg);

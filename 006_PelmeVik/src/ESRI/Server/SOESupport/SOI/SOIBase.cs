@@ -91,8 +91,7 @@ namespace ESRI.Server.SOESupport.SOI
     {
       try
       {
-        var prop = (string)props.GetProperty(name);
-        return prop;
+        return (string)props.GetProperty(name);
       }
       catch (System.Exception)
       {
