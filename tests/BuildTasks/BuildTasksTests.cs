@@ -92,7 +92,7 @@ namespace Tests.BuildTasks
     {
       var dir = TestAssemblies.WriteExtension();
       File.WriteAllText( Path.Combine( dir, "Config.xml" ), "<ESRI.Configuration/>" );
-      var outDir = Path.Combine( dir + "-out" );
+      var outDir = dir + "-out";
       var engine = new TestBuildEngine();
       PackageAddIn Packager() => new PackageAddIn { BuildEngine = engine, WorkingFolder = dir, Name = "TestSOE", AddInExtension = ".soe", TargetFolder = outDir };
 

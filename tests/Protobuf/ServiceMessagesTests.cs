@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests.Protobuf
 {
-    // One top-level message of each descriptor file of issue 10: written, parsed back equal, and printed
+    // One top-level message of each service descriptor file: written, parsed back equal, and printed
     // and parsed as JSON through its descriptor.
     public class ServiceMessagesTests
     {
