@@ -1,3 +1,0 @@
-namespace ESRI.ArcGIS.DatasourcesRaster
-{
-}
