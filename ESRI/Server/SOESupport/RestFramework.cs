@@ -876,15 +876,15 @@ namespace ESRI.Server.SOESupport
         using (var reader = new StreamReader(httpResp.GetResponseStream()))
           content = reader.ReadToEnd();
 
+        var userInfo = new JsonObject(content);
         JsonObject errorInfo;
-        if (new JsonObject(content).TryGetJsonObject("error", out errorInfo))
+        if (userInfo.TryGetJsonObject("error", out errorInfo))
         {
           // not an org or can't find userid or token is wrong
           return null;
         }
         else
         {
-          var userInfo = new JsonObject(content);
           object[] groups;
           if (!userInfo.TryGetArray("groups", out groups))
           {
@@ -897,7 +897,6 @@ namespace ESRI.Server.SOESupport
             if ((group as JsonObject).TryGetString("title", out title))
               subjectHash.Add(title);
           }
-          httpResp.Close();
         }
       }
       return subjectHash;
