@@ -24,10 +24,7 @@ namespace ESRI.ArcGIS.Server.SDK.BuildTasks
       var list = new List<ITaskItem>();
       // RelativeTo has to be an absolute path, or the Uri constructor throws before any item is
       // processed.
-      var baseDir = RelativeTo;
-      if( !baseDir.EndsWith( System.IO.Path.DirectorySeparatorChar.ToString() ) && !baseDir.EndsWith( System.IO.Path.AltDirectorySeparatorChar.ToString() ) )
-        baseDir += System.IO.Path.DirectorySeparatorChar;
-      var baseUri = new Uri( baseDir );
+      var baseUri = new Uri( System.IO.Path.EndsInDirectorySeparator( RelativeTo ) ? RelativeTo : RelativeTo + System.IO.Path.DirectorySeparatorChar );
       foreach( var p in Paths )
       {
         try
