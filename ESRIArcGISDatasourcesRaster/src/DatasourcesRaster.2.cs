@@ -122,6 +122,10 @@ namespace ESRI.ArcGIS.DatasourcesRaster
         new void TransformPoints([In] ESRI.ArcGIS.Geometry.esriTransformDirection Direction, [In, Out, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geometry.IPointCollection points);
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void CreateEpipolarXform([In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IGeodataXform pPrimaryXform, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geometry.IEnvelope pPrimaryImageExtent, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IGeodataXform pSecondaryXform, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geometry.IEnvelope pSecondaryImageExtent, [In] bool IsPrimary);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void FitLocalProjectiveMatrix([In, MarshalAs(UnmanagedType.Interface)] IEpipolarXform pStereoEpiXform, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geometry.IEnvelope pExtent, [MarshalAs(UnmanagedType.Struct)] out object pMatrix, out double rms);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void QueryFrameMatrixStatus(out bool isFrameMatrixReady);
         [DispId(0x60020001)]
         ESRI.ArcGIS.Geodatabase.IGeodataXform GeodataXform { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; [param: In, MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
         [DispId(0x60020002)]
@@ -134,10 +138,6 @@ namespace ESRI.ArcGIS.DatasourcesRaster
         double EpipolarResolution { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x60020008)]
         double ElevationResolution { [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        new void FitLocalProjectiveMatrix([In, MarshalAs(UnmanagedType.Interface)] IEpipolarXform pStereoEpiXform, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geometry.IEnvelope pExtent, [MarshalAs(UnmanagedType.Struct)] out object pMatrix, out double rms);
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        new void QueryFrameMatrixStatus(out bool isFrameMatrixReady);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FitLocalMatrixBy2Extents([In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geometry.IEnvelope pExtent, [In, MarshalAs(UnmanagedType.Interface)] IEpipolarXform pStereoEpiXform, [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geometry.IEnvelope pStereoExtent, [MarshalAs(UnmanagedType.Struct)] out object pMatrix, out double rms);
         [MethodImpl(MethodImplOptions.InternalCall)]

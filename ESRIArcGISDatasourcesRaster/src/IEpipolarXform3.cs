@@ -45,6 +45,16 @@ namespace ESRI.ArcGIS.DatasourcesRaster
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		new void CreateEpipolarXform([In, MarshalAs(UnmanagedType.Interface)] Geodatabase.IGeodataXform pPrimaryXform, [In, MarshalAs(UnmanagedType.Interface)] Geometry.IEnvelope pPrimaryImageExtent, [In, MarshalAs(UnmanagedType.Interface)] Geodatabase.IGeodataXform pSecondaryXform, [In, MarshalAs(UnmanagedType.Interface)] Geometry.IEnvelope pSecondaryImageExtent, [In] bool IsPrimary);
 
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		new void FitLocalProjectiveMatrix([In, MarshalAs(UnmanagedType.Interface)] IEpipolarXform pStereoEpiXform, [In, MarshalAs(UnmanagedType.Interface)] Geometry.IEnvelope pExtent, [MarshalAs(UnmanagedType.Struct)] out object pMatrix, out double rms);
+
+		/// <summary>
+		/// Reports through an out flag rather than a return value, keeping the native HRESULT for
+		/// errors.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		new void QueryFrameMatrixStatus (out bool isFrameMatrixReady);
+
 	 
 		/// <summary>
 		/// Members from here on extend IEpipolarXform2; their DispIds start a new range after the
@@ -71,16 +81,6 @@ namespace ESRI.ArcGIS.DatasourcesRaster
 
 		[DispId(1610743816)]
 		double ElevationResolution{get;}
-
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void FitLocalProjectiveMatrix([In, MarshalAs(UnmanagedType.Interface)] IEpipolarXform pStereoEpiXform, [In, MarshalAs(UnmanagedType.Interface)] Geometry.IEnvelope pExtent, [MarshalAs(UnmanagedType.Struct)] out object pMatrix, out double rms);
-
-		/// <summary>
-		/// Reports through an out flag rather than a return value, keeping the native HRESULT for
-		/// errors.
-		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void QueryFrameMatrixStatus (out bool isFrameMatrixReady);
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void FitLocalMatrixBy2Extents([In, MarshalAs(UnmanagedType.Interface)] Geometry.IEnvelope pExtent, [In, MarshalAs(UnmanagedType.Interface)] IEpipolarXform pStereoEpiXform, [In, MarshalAs(UnmanagedType.Interface)] Geometry.IEnvelope pStereoExtent, [MarshalAs(UnmanagedType.Struct)] out object pMatrix, out double rms);

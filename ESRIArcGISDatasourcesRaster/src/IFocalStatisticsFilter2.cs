@@ -8,15 +8,15 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     public interface IFocalStatisticsFilter2 : IFocalStatisticsFilter
     {
         /// <summary>
+        /// SetSize is redeclared before Type so this slot stays where the native vtable expects it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void SetSize([In] int nColumns, [In] int nRows);
+
+        /// <summary>
         /// Type picks the statistic computed over the window that SetSize defines.
         /// </summary>
         [DispId(0x60110000)]
         esriFocalStatisticType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
-
-        /// <summary>
-        /// SetSize is redeclared after Type so this slot stays where the native vtable expects it.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        void SetSize([In] int nColumns, [In] int nRows);
     }
 }

@@ -6,7 +6,7 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     
     
     /// <summary>
-    /// Derived COM interface. The inherited methods are redeclared with new after its own
+    /// Derived COM interface. The inherited methods are redeclared with new before its own
     /// properties so they keep their vtable slots.
     /// </summary>
     [Guid("E0F724C5-5ABE-4A4D-8916-702CDA40EAA8")]
@@ -15,6 +15,18 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IPixelReader2 : IPixelReader
     {
+        /// <summary>
+        /// Redeclared here so that the interface's vtable order matches the COM definition.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        new void Read([In()] [MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IPnt tlc, [In()] [MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IPixelBlock pPixelBlock);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        new int Snap([In()] double Dx, [In()] double Dy);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        new void GetResolution([In()] int Level, out double pXResolution, out double pYResolution);
+
         [DispId(1610678272)]
         ESRI.ArcGIS.Geodatabase.rstPixelType PixelType
         {
@@ -72,18 +84,6 @@ namespace ESRI.ArcGIS.DatasourcesRaster
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             set;
         }
-
-        /// <summary>
-        /// Redeclared here so that the interface's vtable order matches the COM definition.
-        /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        new void Read([In()] [MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IPnt tlc, [In()] [MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IPixelBlock pPixelBlock);
-        
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        new int Snap([In()] double Dx, [In()] double Dy);
-        
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        new void GetResolution([In()] int Level, out double pXResolution, out double pYResolution);
 
         /// <summary>
         /// Snap with an extra resampling hint parameter. It comes last in the vtable.

@@ -34,6 +34,8 @@ using ESRI.ArcGIS.esriSystem;
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IRasterPyramid2:IRasterPyramid
 	{
+		new void Create();
+
 		#region Properties
 
 		/// <summary>
@@ -60,8 +62,6 @@ using ESRI.ArcGIS.esriSystem;
 
 		#region Methods
 
-		new void Create();
-
 		/// <summary>
 		/// maxLevel and the resampling method pass by value as int and enum. No range check happens
 		/// on the managed side.
@@ -84,6 +84,8 @@ using ESRI.ArcGIS.esriSystem;
 		/// Every inherited member is declared again in its base order, ahead of new members.
 		/// Reordering would shift the vtable slots.
 		/// </summary>
+		new void Create();
+
 		[DispId(1610678272)]
 		new bool Present
 		{
@@ -100,7 +102,7 @@ using ESRI.ArcGIS.esriSystem;
 			set;
 		}
 
-		new void Create();
+		new void BuildPyramid([In] int maxLevel, [In] rstResamplingTypes Method);
 
 		[DispId(1610743808)]
 		int PyramidLevel
@@ -113,8 +115,6 @@ using ESRI.ArcGIS.esriSystem;
 		{
 			get;
 		}
-
-		new void BuildPyramid([In] int maxLevel, [In] rstResamplingTypes Method);
 
 		/// <summary>
 		/// This is appended after the inherited slots, so it must stay after BuildPyramid.
@@ -131,6 +131,8 @@ using ESRI.ArcGIS.esriSystem;
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IRasterPyramid4 : IRasterPyramid3
 	{
+	new void Create();
+
 		[DispId(1610678272)]
 		new bool Present
 		{
@@ -147,7 +149,7 @@ using ESRI.ArcGIS.esriSystem;
 			set;
 		}
 
-	new void Create();
+	new void BuildPyramid([In] int maxLevel, [In] rstResamplingTypes Method);
 
 		[DispId(1610743808)]
 		new int PyramidLevel
@@ -160,8 +162,6 @@ using ESRI.ArcGIS.esriSystem;
 		{
 			get;
 		}
-
-	new void BuildPyramid([In] int maxLevel, [In] rstResamplingTypes Method);
 
 	new void DeletePyramid();
 

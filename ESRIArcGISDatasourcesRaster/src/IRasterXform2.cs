@@ -10,10 +10,6 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     [ComImport, Guid("8B498CF9-34C7-4A68-BF7C-989CDBDC1AB9"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IRasterXform2 : IRasterXform
     {
-        // Properties:
-        [DispId(1610678272)]
-        ESRI.ArcGIS.Geometry.IEnvelope FullExtent { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
-
         // Methods:
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void Prepare(
@@ -21,6 +17,10 @@ namespace ESRI.ArcGIS.DatasourcesRaster
             [In] double Dx, 
             [In] double Dy, 
             [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geometry.IEnvelope pExtent);
+
+        // Properties:
+        [DispId(1610678272)]
+        ESRI.ArcGIS.Geometry.IEnvelope FullExtent { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
 
         /// <summary>
         /// Declared after Prepare and the property accessors, so it occupies the last slot.

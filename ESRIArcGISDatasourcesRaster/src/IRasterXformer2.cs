@@ -10,6 +10,15 @@ namespace ESRI.ArcGIS.DatasourcesRaster
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("9DDCE4E9-D076-4DFC-B157-0924DE623897")]
     public interface IRasterXformer2 : IRasterXformer
     {
+        // Methods:
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void Update([In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IRaster pRaster);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        new void Read(
+            [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IPnt tlc, 
+            [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IPixelBlock pPixelBlock);
+
         // Properties:
         [DispId(1610678272)]
         double ApproximationTolerance { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
@@ -21,15 +30,6 @@ namespace ESRI.ArcGIS.DatasourcesRaster
         /// </summary>
         [DispId(1610678276)]
         ESRI.ArcGIS.Geodatabase.IRaster Raster { [MethodImpl(MethodImplOptions.InternalCall)] [param: In] [param: MarshalAs(UnmanagedType.Interface)] set; }
-
-        // Methods:
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        new void Update([In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IRaster pRaster);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        new void Read(
-            [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IPnt tlc, 
-            [In, MarshalAs(UnmanagedType.Interface)] ESRI.ArcGIS.Geodatabase.IPixelBlock pPixelBlock);
     }
 
 }

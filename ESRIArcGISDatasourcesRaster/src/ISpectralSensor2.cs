@@ -5,8 +5,8 @@ using ESRI.ArcGIS.Geodatabase;
 namespace ESRI.ArcGIS.DatasourcesRaster
 {
 	/// <summary>
-	/// Extends ISpectralSensor. Because the interface is IUnknown-based, the properties below take
-	/// the first vtable slots, and the inherited methods are redeclared with new after them, so the
+	/// Extends ISpectralSensor. Because the interface is IUnknown-based, the inherited methods are
+	/// redeclared with new in the first vtable slots, and the properties below follow them, so the
 	/// order here must stay as written.
 	/// </summary>
 	[ComImport]
@@ -15,6 +15,20 @@ namespace ESRI.ArcGIS.DatasourcesRaster
 	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ISpectralSensor2 : ISpectralSensor
 	{
+		/// <summary>
+		/// These redeclarations must match the base signatures exactly, or calls go to the wrong
+		/// native entries.
+		/// </summary>
+		new void USGSBasicLoad([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] bool createId);
+
+		new void USGSFullyLoad([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] bool createId);
+
+		new void Create([In] System.Guid SensorId, [In][MarshalAs(UnmanagedType.BStr)] string SensorName, [In][MarshalAs(UnmanagedType.Interface)] IDoubleArray pWavelengths, [In] WavelengthUnitType wlut);
+
+		new void GetTargetSensorWavelengthsAndGUID([In][MarshalAs(UnmanagedType.BStr)] string targetSensor, out System.Guid pTargetGuid, [MarshalAs(UnmanagedType.Interface)] out IDoubleArray ppTargetMinWavelengths, [MarshalAs(UnmanagedType.Interface)] out IDoubleArray ppTargetMaxWavelengths, out WavelengthUnitType pWavelengthUnit);
+
+		new void GetTargetRasterWavelengthsAndSensorName([In][MarshalAs(UnmanagedType.Interface)] IRaster pRaster, [MarshalAs(UnmanagedType.BStr)] out string pSensorName, [MarshalAs(UnmanagedType.Interface)] out IDoubleArray ppTargetMinWavelengths, [MarshalAs(UnmanagedType.Interface)] out IDoubleArray ppTargetMaxWavelengths, [MarshalAs(UnmanagedType.Interface)] out IDoubleArray ppTargetCenterWavelengths, out WavelengthUnitType pWavelengthUnit);
+
 		/// <summary>
 		/// Each get/set pair shares one DispId, and the DispIds step by two for each read-write
 		/// property.
@@ -98,20 +112,6 @@ namespace ESRI.ArcGIS.DatasourcesRaster
 			[param: MarshalAs(UnmanagedType.Interface)]
 			set;
 		}
-
-		/// <summary>
-		/// These redeclarations must match the base signatures exactly, or calls go to the wrong
-		/// native entries.
-		/// </summary>
-		new void USGSBasicLoad([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] bool createId);
-
-		new void USGSFullyLoad([In][MarshalAs(UnmanagedType.BStr)] string Path, [In] bool createId);
-
-		new void Create([In] System.Guid SensorId, [In][MarshalAs(UnmanagedType.BStr)] string SensorName, [In][MarshalAs(UnmanagedType.Interface)] IDoubleArray pWavelengths, [In] WavelengthUnitType wlut);
-
-		new void GetTargetSensorWavelengthsAndGUID([In][MarshalAs(UnmanagedType.BStr)] string targetSensor, out System.Guid pTargetGuid, [MarshalAs(UnmanagedType.Interface)] out IDoubleArray ppTargetMinWavelengths, [MarshalAs(UnmanagedType.Interface)] out IDoubleArray ppTargetMaxWavelengths, out WavelengthUnitType pWavelengthUnit);
-
-		new void GetTargetRasterWavelengthsAndSensorName([In][MarshalAs(UnmanagedType.Interface)] IRaster pRaster, [MarshalAs(UnmanagedType.BStr)] out string pSensorName, [MarshalAs(UnmanagedType.Interface)] out IDoubleArray ppTargetMinWavelengths, [MarshalAs(UnmanagedType.Interface)] out IDoubleArray ppTargetMaxWavelengths, [MarshalAs(UnmanagedType.Interface)] out IDoubleArray ppTargetCenterWavelengths, out WavelengthUnitType pWavelengthUnit);
 
 		/// <summary>
 		/// ppOrigBandIndexes returns the indexes of the bands that are kept in the original raster,
